@@ -1,0 +1,31 @@
+/* Stand-in for a real serial port's modem lines: a preload library that lets Mono's SerialPort
+ * open a pseudo-terminal. Mono sets RTS/DTR through the modem-line ioctls, which a pty refuses;
+ * where the real call fails with ENOTTY or EINVAL, these four succeed as no-ops.
+ * Build: gcc -shared -fPIC -o ptyshim.so ptyshim.c -ldl */
+#define _GNU_SOURCE
+#include <dlfcn.h>
+#include <errno.h>
+#include <stdarg.h>
+#include <sys/ioctl.h>
+
+int ioctl(int fd, unsigned long request, ...)
+{
+    static int (*real_ioctl)(int, unsigned long, ...);
+    va_list ap;
+    void *arg;
+    int rc;
+
+    va_start(ap, request);
+    arg = va_arg(ap, void *);
+    va_end(ap);
+    if (!real_ioctl)
+        real_ioctl = (int (*)(int, unsigned long, ...))dlsym(RTLD_NEXT, "ioctl");
+    rc = real_ioctl(fd, request, arg);
+    if (rc < 0 && (errno == ENOTTY || errno == EINVAL) &&
+        (request == TIOCMGET || request == TIOCMSET || request == TIOCMBIS || request == TIOCMBIC)) {
+        if (request == TIOCMGET)
+            *(int *)arg = 0;
+        return 0;
+    }
+    return rc;
+}
