@@ -15,8 +15,11 @@ line /dev/ttyUSB0 @1 0xFF00=1,3,0,0x3001,0x4300 210=0x3001,0x4300,0xA100
 line /dev/ttyUSB1 @1 0xFF00=1,3,0 6=0x1234,0x5678,0x0001,0x0002,0x0003,0x0102
 # Frequency transmitter: search block, model FF01 with firmware A200, parameters, frequency.
 line /dev/ttyUSB2 @1 0xFF00=1,3,0 210=0xFF01,0,0xA200,0 0=0,5000
-# Passive transmitter at address 1: identity, parameters from 0x200, readings from 8.
-line /dev/ttyUSB3 @1 0xFF00=1,2,0 0=1,2,3,4,5,6
+# Passive transmitter at address 1: identity 0-5 (code 1010, firmware 0102), readings from 8
+# (state, cold end, measured, signal), raw ADC 0x10, input parameters 0x200, output 0x218, PWM 0x220.
+line /dev/ttyUSB3 @1 0xFF00=1,2,0 0=2024,0x0307,45,0,0x1010,0x0102 8=0,0,0x41CC,0,0x42C8,0x8000,0x4060,0 \
+  0x10=0x4A00,0,0x4000,0 0x200=12,3,1,0,0xC248,0,0x4316,0,0x3F80,0,0,0,0x3F80,0,0,0 \
+  0x218=0,0,4000,20000,3800,20500,3500,21000 0x220=1000,5000
 sleep 1
 run=""
 [ -n "${DISPLAY:-}" ] || run="xvfb-run -a"
