@@ -154,7 +154,7 @@ namespace 配置软件.DataAcquisition
             dgvData.Columns[4].HeaderText = _isChinese ? "说明" : "Instructions";
 
             cboRate.Items.Clear();
-            cboRate.Items.Add(_isChinese ? "10Hz（无50 / 60工频抑制）" : "10Hz (no 50/60 power frequency suppression)");
+            cboRate.Items.Add(_isChinese ? "10Hz（支持50/60工频抑制）" : "10Hz (support 50/60 power frequency suppression)");
             cboRate.Items.Add(_isChinese ? "50Hz（无50 / 60工频抑制）" : "50Hz (no 50/60 power frequency suppression)");
 
             cboType.Items.Clear();

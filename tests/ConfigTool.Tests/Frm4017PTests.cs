@@ -1,0 +1,96 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+using 配置软件.DataAcquisition;
+
+namespace ConfigTool.Tests
+{
+    public class Frm4017PTests : IDisposable
+    {
+        // Eight analog channels: model 4017P with firmware B2.01 at 210-212, enable mask 220 and
+        // rate index 221, range codes 200-207 (7-13), limits 100-115, counts 0-7, signed raw 8-15,
+        // engineering 16-23.
+        private const string Spec = "@1 210=0x4017,0x5000,0xB201 220=0x7F,1 200=7,8,9,10,11,12,13,7 100=0xFF9C,1000 0=32768,65535,0,32768,65535,0,65535 9=0xFFFE 17=2500";
+
+        public void Dispose()
+        {
+            Ui.CloseAll();
+        }
+
+        private static string Value(Form f, int row)
+        {
+            return Convert.ToString(Ui.Ctl<DataGridView>(f, "dgvEnable").Rows[row].Cells["ChannelValue"].Value);
+        }
+
+        private static string Dec(Form f, int row)
+        {
+            return Convert.ToString(Ui.Ctl<DataGridView>(f, "dgvData").Rows[row].Cells["DecValue"].Value);
+        }
+
+        [Fact]
+        public void ShowsChannelsAndWritesRangeLimitsEnableAndRate()
+        {
+            using (var dev = new Device(Spec))
+            using (var f = new DataForm<Frm4017P>(dev, 1, "4017P", chinese: false))
+            {
+                Ui.Until(() => Value(f.Form, 0) == "12.000mA");
+                Assert.Equal("10.000V", Value(f.Form, 1));
+                Assert.Equal("-5.000V", Value(f.Form, 2));
+                Assert.Equal("0.0000V", Value(f.Form, 3));
+                Assert.Equal("500.00mV", Value(f.Form, 4));
+                Assert.Equal("-150.00mV", Value(f.Form, 5));
+                Assert.Equal("20.000mA", Value(f.Form, 6));
+                Assert.Equal("Disabled", Value(f.Form, 7));
+                Assert.Equal("-2", Dec(f.Form, 9));
+                Assert.Equal("2500", Dec(f.Form, 17));
+                Assert.Equal("-100", Ui.Ctl<TextBox>(f.Form, "txtRangeLo").Text);
+                Assert.Equal("1000", Ui.Ctl<TextBox>(f.Form, "txtRangeHi").Text);
+                var rate = Ui.Ctl<ComboBox>(f.Form, "cboRate");
+                Assert.True(rate.Visible);
+                Assert.Equal(1, rate.SelectedIndex);
+
+                Ui.Ctl<ComboBox>(f.Form, "cboChannel").SelectedIndex = 3;
+                Ui.Ctl<ComboBox>(f.Form, "cboType").SelectedIndex = 6;
+                Assert.Equal("Prompt|Set the range successfully!", Ui.Box(() => Ui.Call(f.Form, "btnSetType_Click")));
+                Assert.Equal(13, dev.Reg(1, 203));
+                Ui.Ctl<TextBox>(f.Form, "txtRangeLo").Text = "-50";
+                Ui.Ctl<TextBox>(f.Form, "txtRangeHi").Text = "500";
+                Assert.Equal("Prompt|The upper and lower limits of project values are set successfully!", Ui.Box(() => Ui.Call(f.Form, "btnSetRange_Click")));
+                Assert.Equal(new ushort[] { 0xFFCE, 500 }, dev.Regs(1, 106, 2));
+                Ui.Ctl<DataGridView>(f.Form, "dgvEnable").Rows[7].Cells["ChannelEnable"].Value = true;
+                Assert.Equal("Prompt|Setting channel enabled successfully!", Ui.Box(() => Ui.Call(f.Form, "btnSetEnable_Click")));
+                Assert.Equal(0xFF, dev.Reg(1, 220));
+                Ui.Until(() => Value(f.Form, 7) == "4.000mA");
+                Assert.Equal("0.000mA", Value(f.Form, 3));
+                rate.SelectedIndex = 0;
+                Assert.Equal("Prompt|Setting the sample rate is successful!", Ui.Box(() => Ui.Call(f.Form, "btnRate_Click")));
+                Assert.Equal(0, dev.Reg(1, 221));
+            }
+        }
+
+        [Theory]
+        [InlineData(true, "10Hz（支持50/60工频抑制）")]
+        [InlineData(false, "10Hz (support 50/60 power frequency suppression)")]
+        public void TenHertzRateIsTheOneWithMainsSuppression(bool chinese, string item)
+        {
+            using (var dev = new Device(Spec))
+            using (var f = new DataForm<Frm4017P>(dev, 1, "4017P", chinese))
+                Assert.Equal(item, Ui.Ctl<ComboBox>(f.Form, "cboRate").Items[0]);
+        }
+
+        [Fact]
+        public void OtherModelIsRefusedWithItsMessageAndNotPolled()
+        {
+            using (var dev = new Device(Spec.Replace("0x4017,", "0x4018,")))
+            {
+                DataForm<Frm4017P> f = null;
+                Assert.Equal("Error|The model does not match!", Ui.Box(() => f = new DataForm<Frm4017P>(dev, 1, "4017P", chinese: false)));
+                using (f)
+                {
+                    Assert.False(Ui.Get<Timer>(f.Form, "timRead").Enabled);
+                    Assert.Equal(0, Ui.Ctl<DataGridView>(f.Form, "dgvEnable").Rows.Count);
+                }
+            }
+        }
+    }
+}
