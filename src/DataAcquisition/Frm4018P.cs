@@ -656,12 +656,12 @@ namespace 配置软件.DataAcquisition
             double t = regBuf[1] / 10.0 - 50.0;
             double v = regBuf[0];
 
-            // Finds the highest table entry whose temperature is below r, then interpolates
-            // linearly from entry pos-1 using one 25 ℃ step. If r is at or below -175 ℃ no entry
-            // matches and r is left unchanged.
+            // Finds the highest segment [pos-1, pos] whose lower entry is below r, then
+            // interpolates linearly from entry pos-1 using one 25 ℃ step. If r is at or below
+            // -200 ℃ no segment matches and r is left unchanged.
             for (int pos = Pt1000TableR.Length - 1; pos > 0; pos--)
             {
-                if (r > (Pt1000TableT[0] + Pt1000TableT[1] * pos))
+                if (r > (Pt1000TableT[0] + Pt1000TableT[1] * (pos - 1)))
                 {
                     r = (r - Pt1000TableT[0] - Pt1000TableT[1] * (pos - 1)) * (Pt1000TableR[pos] - Pt1000TableR[pos - 1]);
                     r /= Pt1000TableT[1];
@@ -672,7 +672,7 @@ namespace 配置软件.DataAcquisition
             // Same table lookup as above, applied to the measured cold-junction temperature.
             for (int pos = Pt1000TableR.Length - 1; pos > 0; pos--)
             {
-                if (t > (Pt1000TableT[0] + Pt1000TableT[1] * pos))
+                if (t > (Pt1000TableT[0] + Pt1000TableT[1] * (pos - 1)))
                 {
                     t = (t - Pt1000TableT[0] - Pt1000TableT[1] * (pos - 1)) * (Pt1000TableR[pos] - Pt1000TableR[pos - 1]);
                     t /= Pt1000TableT[1];
