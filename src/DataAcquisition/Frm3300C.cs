@@ -103,9 +103,8 @@ namespace 配置软件.DataAcquisition
         private int IndexToRange(int index)
         {
             // This is the inverse of RangeToIndex. A negative index, including -1 for no
-            // selection, also returns a negative value through index + 14 and is rejected by the
-            // caller only when it is below 0.
-            if (index <= 7)
+            // selection, returns -1, which the caller rejects.
+            if ((index >= 0) && (index <= 7))
             {
                 return (index + 14);
             }
@@ -237,7 +236,7 @@ namespace 配置软件.DataAcquisition
             for (int i = 0; i < Channel; i++)
             {
                 dgvData.Rows.Add();
-                dgvData.Rows[Channel*2 + i].Cells["RegRelate"].Value = _isChinese ? "16位有符号" : "16 bit are signed";
+                dgvData.Rows[Channel*2 + i].Cells["RegRelate"].Value = _isChinese ? String.Format("通道 {0} 工程值", i) : String.Format("Channel {0} Project value", i);
                 dgvData.Rows[Channel*2 + i].Cells["RegName"].Value = (40017 + i).ToString();
                 dgvData.Rows[Channel*2 + i].Cells["RegType"].Value = _isChinese ? "16位有符号" : "16 bit are signed";
             }
