@@ -72,8 +72,8 @@ namespace 配置软件.DataAcquisition
 
             //设置列头文本
             dgvEnable.Columns[0].HeaderText = _isChinese ? "通道" : "Channel";
-            dgvEnable.Columns[1].HeaderText = _isChinese ? "数据" : "Data";
-            dgvEnable.Columns[2].HeaderText = _isChinese ? "量程" : "Range";
+            dgvEnable.Columns[2].HeaderText = _isChinese ? "数据" : "Data";
+            dgvEnable.Columns[3].HeaderText = _isChinese ? "量程" : "Range";
 
             //设置列头文本
             dgvData.Columns[0].HeaderText = _isChinese ? "寄存器" : "Register";

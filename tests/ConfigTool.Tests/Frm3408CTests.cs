@@ -1,0 +1,87 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using 配置软件.DataAcquisition;
+
+namespace ConfigTool.Tests
+{
+    public class Frm3408CTests : IDisposable
+    {
+        // Ranges 0~5A, 0~10A, 0~20A, 0~50A twice (200-207), channel 0 dead zone 819 = 1.000 A
+        // (132), channel 0 limits 0..5000 (100-101), codes 2048 and 4095 on channels 0, 2 and 7,
+        // raw -1 and engineering 2501 on channel 0.
+        private const string Spec = "@6 200=0xA0,0xA1,0xA2,0xA3,0xA0,0xA1,0xA2,0xA3 132=819 100=0,5000 0=2048,0,4095,0,0,0,0,4095 8=0xFFFF 16=2501";
+
+        public void Dispose()
+        {
+            Ui.CloseAll();
+        }
+
+        private static object Cell(Form f, string grid, int row, string column)
+        {
+            return Ui.Ctl<DataGridView>(f, grid).Rows[row].Cells[column].Value;
+        }
+
+        [Fact]
+        public void ShowsCurrentsAndWritesLimitsAndDeadZone()
+        {
+            using (var dev = new Device(Spec))
+            using (var f = new DataForm<Frm3408C>(dev, 6, "3408C", false))
+            {
+                Assert.Equal("0~5A", Ui.Ctl<TextBox>(f.Form, "txtType").Text);
+                Assert.Equal("1.000", Ui.Ctl<TextBox>(f.Form, "txtDeadZone").Text);
+                Assert.Equal("5000", Ui.Ctl<TextBox>(f.Form, "txtRangeHi").Text);
+                Ui.Until(() => "2.501A".Equals(Cell(f.Form, "dgvEnable", 0, "ChannelValue")));
+                Assert.Equal("20.000A", Cell(f.Form, "dgvEnable", 2, "ChannelValue"));
+                Assert.Equal("50.000A", Cell(f.Form, "dgvEnable", 7, "ChannelValue"));
+                Assert.Equal("-1", Cell(f.Form, "dgvData", 8, "DecValue"));
+                Assert.Equal("2501", Cell(f.Form, "dgvData", 16, "DecValue"));
+
+                // 5 A on 0~20A is 5 / 20 * 4095 = 1023.75 counts, written as 1023.
+                Ui.Ctl<ComboBox>(f.Form, "cboChannel").SelectedIndex = 2;
+                Ui.Ctl<TextBox>(f.Form, "txtDeadZone").Text = "5";
+                Assert.Equal("Prompt|Set dead zone successfully!!", Ui.Box(() => Ui.Call(f.Form, "btnDeadZone_Click")));
+                Assert.Equal(new ushort[] { 819, 0, 1023, 0 }, dev.Regs(6, 132, 4));
+                Ui.Ctl<TextBox>(f.Form, "txtRangeLo").Text = "-100";
+                Ui.Ctl<TextBox>(f.Form, "txtRangeHi").Text = "2000";
+                Assert.Equal("Prompt|The upper and lower limits of project values are set successfully!", Ui.Box(() => Ui.Call(f.Form, "btnSetRange_Click")));
+                Assert.Equal(new ushort[] { 0, 5000, 0, 0, 0xFF9C, 2000 }, dev.Regs(6, 100, 6));
+
+                Ui.Ctl<CheckBox>(f.Form, "ckUnify").Checked = true;
+                Ui.Ctl<TextBox>(f.Form, "txtDeadZone").Text = "0.5";
+                Ui.Box(() => Ui.Call(f.Form, "btnDeadZone_Click"));
+                Assert.Equal(Enumerable.Repeat((ushort)409, 8), dev.Regs(6, 132, 8));
+                Ui.Ctl<TextBox>(f.Form, "txtRangeLo").Text = "0";
+                Ui.Ctl<TextBox>(f.Form, "txtRangeHi").Text = "100";
+                Assert.Equal("Prompt|Unified set the upper and lower limits of project values successfully!", Ui.Box(() => Ui.Call(f.Form, "btnSetRange_Click")));
+                Assert.Equal(Enumerable.Range(0, 16).Select(i => (ushort)(i % 2 * 100)), dev.Regs(6, 100, 16));
+            }
+        }
+
+        [Fact]
+        public void DataAndRangeHeadersSitOnTheDataAndRangeColumns()
+        {
+            using (var dev = new Device(Spec))
+            using (var f = new DataForm<Frm3408C>(dev, 6, "3408C", false))
+            {
+                var columns = Ui.Ctl<DataGridView>(f.Form, "dgvEnable").Columns;
+                Assert.Equal(new[] { "Channel", "Data", "Range" }, new[] { columns[0].HeaderText, columns["ChannelValue"].HeaderText, columns["ChannelType"].HeaderText });
+            }
+        }
+
+        [Fact]
+        public void BadDeadZoneOrLimitsShowItsMessageAndWriteNothing()
+        {
+            using (var dev = new Device(Spec))
+            using (var f = new DataForm<Frm3408C>(dev, 6, "3408C", false))
+            {
+                Ui.Ctl<TextBox>(f.Form, "txtDeadZone").Text = "";
+                Assert.Equal("Error|Please input true Value!", Ui.Box(() => Ui.Call(f.Form, "btnDeadZone_Click")));
+                Ui.Ctl<TextBox>(f.Form, "txtRangeHi").Text = "40000";
+                Assert.Equal("Error|Please enter the correct project value online!", Ui.Box(() => Ui.Call(f.Form, "btnSetRange_Click")));
+                Assert.Equal(new ushort[] { 819, 0, 5000 }, new[] { dev.Reg(6, 132), dev.Reg(6, 100), dev.Reg(6, 101) });
+            }
+        }
+    }
+}
