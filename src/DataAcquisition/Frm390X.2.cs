@@ -20,7 +20,7 @@ namespace 配置软件.DataAcquisition
             this.label101.Text = this._isChinese ? "输入通道：" : "Input channel:";
             this.label102.Text = this._isChinese ? "输入量程：" : "Input range:";
             this.ckInputUnify.Text = this._isChinese ? "统一设置" : "Unified setting";
-            this.btnOutputType.Text = this._isChinese ? "设置输入量程" : "Set the input range";
+            this.btnInputType.Text = this._isChinese ? "设置输入量程" : "Set the input range";
             this.cboInputType.Items.Clear();
             this.cboInputType.Items.Add(this._isChinese ? "上升沿计数" : "Rising edge counting");
             this.cboInputType.Items.Add(this._isChinese ? "下降沿计数" : "Falling edge counting");

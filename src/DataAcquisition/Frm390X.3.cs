@@ -14,7 +14,7 @@ namespace 配置软件.DataAcquisition
             // A null result means the read failed, and in that case the labels are left unchanged.
             if (usData == null)
             {
-                MsgBoxHelper.Error(_isChinese ? "读取输出上电值失败！" : "Failed to read the output power-on value!");
+                MsgBoxHelper.Error(_isChinese ? "读取输出安全值失败！" : "Failed to read the output safe value!");
                 return;
             }
             Label[] lblSafe = new Label[] { lblSafe0, lblSafe1, lblSafe2, lblSafe3, lblSafe4, lblSafe5, lblSafe6, lblSafe7, lblSafe8, lblSafe9, lblSafe10, lblSafe11, lblSafe12, lblSafe13, lblSafe14, lblSafe15, lblSafe16, lblSafe17, lblSafe18, lblSafe19, lblSafe20, lblSafe21, lblSafe22, lblSafe23, lblSafe24, lblSafe25, lblSafe26, lblSafe27, lblSafe28, lblSafe29, lblSafe30, lblSafe31 };
@@ -55,10 +55,10 @@ namespace 配置软件.DataAcquisition
             ushort[] usData = new ushort[2] { (ushort)(iSetValue >> 16), (ushort)(iSetValue) };
             if (!Modbus.WriteReg(DevAddr, 0xF1, usData))
             {
-                MsgBoxHelper.Error(_isChinese ? "设置输出上电值失败！" : "Failed to set the output power-on value!");
+                MsgBoxHelper.Error(_isChinese ? "设置输出安全值失败！" : "Failed to set the output safe value!");
                 return;
             }
-            MsgBoxHelper.Show(_isChinese ? "设置输出上电值成功！" : "Setting the output power-on value succeeded!");
+            MsgBoxHelper.Show(_isChinese ? "设置输出安全值成功！" : "Setting the output safe value succeeded!");
         }
 
         // 输入通道选择
@@ -86,9 +86,9 @@ namespace 配置软件.DataAcquisition
             {
                 return;
             }
-            // This always reads register 0x64 whatever the selected channel, so the shown range
-            // comes from that single register.
-            ushort[] usData = Modbus.ReadReg(DevAddr, 0x64, 1);
+            // Each channel has its own range register, 0x64 plus the channel index, the layout the
+            // unified write fills.
+            ushort[] usData = Modbus.ReadReg(DevAddr, 0x64 + cboInputChannel.SelectedIndex, 1);
             if (usData == null)
             {
                 MsgBoxHelper.Error(_isChinese ? "获取输入量程失败！" : "Failed to get the input range!");
@@ -144,7 +144,7 @@ namespace 配置软件.DataAcquisition
                 MsgBoxHelper.Error(_isChinese ? "请选择正确的量程" : "Please select the correct range");
                 return;
             }
-            if (!Modbus.WriteReg(DevAddr, 0x64, usData))
+            if (!Modbus.WriteReg(DevAddr, 0x64 + cboInputChannel.SelectedIndex, usData))
             {
                 MsgBoxHelper.Error(_isChinese ? "设置输入通道量程失败！" : "Failed to set the input channel range!");
                 return;
@@ -175,8 +175,8 @@ namespace 配置软件.DataAcquisition
             {
                 return;
             }
-            // This always reads register 0x84 whatever the selected channel.
-            ushort[] usData = Modbus.ReadReg(DevAddr, 0x84, 1);
+            // The selected channel's range register is 0x84 plus the channel index.
+            ushort[] usData = Modbus.ReadReg(DevAddr, 0x84 + cboOutputChannel.SelectedIndex, 1);
             if (usData == null)
             {
                 MsgBoxHelper.Error(_isChinese ? "获取输出量程失败！" : "Failed to get output range!");
@@ -243,7 +243,7 @@ namespace 配置软件.DataAcquisition
                 MsgBoxHelper.Error(_isChinese ? "请选择正确的量程" : "Please select the correct range");
                 return;
             }
-            if (!Modbus.WriteReg(DevAddr, 0x84, usData))
+            if (!Modbus.WriteReg(DevAddr, 0x84 + cboOutputChannel.SelectedIndex, usData))
             {
                 MsgBoxHelper.Error(_isChinese ? "设置输出通道量程失败！" : "Failed to set output channel range!");
                 return;
