@@ -116,8 +116,9 @@ namespace 配置软件.SmartTransmitters
             tvPort.Nodes.Add(_isChinese ? "串口" : "Serial port");
             tvPort.Nodes[0].ContextMenuStrip = this.cmsRefresh;
             string[] ports = SerialPort.GetPortNames();
-            // Ports are listed in numeric order COM0 to COM255 rather than the order GetPortNames
-            // gives. Names outside that range, or not of the form "COMn", are left out.
+            // "COMn" ports are listed in numeric order COM0 to COM255 rather than the order
+            // GetPortNames gives, and "COMn" names outside that range are left out; names not of
+            // the form "COMn" (such as Mono's /dev/tty... names) follow in the order given.
             for(int i=0;i<256;i++)
             {
                 foreach (string port in ports)
@@ -129,6 +130,9 @@ namespace 配置软件.SmartTransmitters
                     }
                 }
             }
+            foreach (string port in ports)
+                if (!System.Text.RegularExpressions.Regex.IsMatch(port, "^COM[0-9]+$"))
+                    tvPort.Nodes[0].Nodes.Add(port);
             tvPort.ExpandAll();
             this.WindowState = FormWindowState.Maximized;
         }
@@ -150,6 +154,9 @@ namespace 配置软件.SmartTransmitters
                     }
                 }
             }
+            foreach (string port in ports)
+                if (!System.Text.RegularExpressions.Regex.IsMatch(port, "^COM[0-9]+$"))
+                    tvPort.Nodes[0].Nodes.Add(port);
             tvPort.ExpandAll();
             tvPort.SelectedNode = tvPort.Nodes[0];
         }
