@@ -210,6 +210,7 @@ namespace 配置软件.SmartTransmitters
                 DevAddr = Convert.ToInt32(txtDevAddrDec.Text);
                 txtDevAddrHex.Text = DevAddr.ToString("X2");
 
+                Modbus.UartPort.PortName = tvPort.SelectedNode.Parent.Text;
                 txtDevBaud.Text = tmp[2];
                 Modbus.UartPort.BaudRate = Convert.ToInt32(txtDevBaud.Text);
                 string[] cs = _isChinese ? new string[] { "无校验", "奇校验", "偶校验" } : new string[] { "None", "Odd", "Even" };
