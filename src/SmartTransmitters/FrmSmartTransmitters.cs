@@ -281,10 +281,7 @@ namespace 配置软件.SmartTransmitters
         private string SearchModule(int addr)
         {
             string[] bauds = new string[8] { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" };
-            // These English parity names differ from the combo box items ("None", "Odd", "Even").
-            // A node found by search in English therefore fails the parity match when it is
-            // selected.
-            string[] cs = _isChinese ? new string[] { "无校验", "奇校验", "偶校验" } : new string[] { "No check", "Odd check", "Even check" };
+            string[] cs = _isChinese ? new string[] { "无校验", "奇校验", "偶校验" } : new string[] { "None", "Odd", "Even" };
             ushort[] arr = Modbus.Search(addr);
             if (arr == null)
                 return null;
