@@ -302,10 +302,10 @@ namespace 配置软件.Frequency
                 reg[11] = (ushort)(val % (1 << 16));
                 reg[12] = 0;
                 reg[13] = (ushort)cboOutType.SelectedIndex;
-                reg[14] = (ushort)(Convert.ToDouble(txtOutL.Text) * 1000);
-                reg[15] = (ushort)(Convert.ToDouble(txtOutH.Text) * 1000);
-                reg[16] = (ushort)(Convert.ToDouble(txtAlmL.Text) * 1000);
-                reg[17] = (ushort)(Convert.ToDouble(txtAlmH.Text) * 1000);
+                reg[14] = (ushort)(short)(Convert.ToDouble(txtOutL.Text) * 1000);
+                reg[15] = (ushort)(short)(Convert.ToDouble(txtOutH.Text) * 1000);
+                reg[16] = (ushort)(short)(Convert.ToDouble(txtAlmL.Text) * 1000);
+                reg[17] = (ushort)(short)(Convert.ToDouble(txtAlmH.Text) * 1000);
                 if (!Modbus.WriteReg(DevAddr, 100, reg))
                     MsgBoxHelper.Show(_isChinese ? "设置参数失败！" : "Failed to set parameters!");
                 else
