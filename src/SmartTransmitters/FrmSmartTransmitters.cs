@@ -116,8 +116,9 @@ namespace 配置软件.SmartTransmitters
             tvPort.Nodes.Add(_isChinese ? "串口" : "Serial port");
             tvPort.Nodes[0].ContextMenuStrip = this.cmsRefresh;
             string[] ports = SerialPort.GetPortNames();
-            // Ports are listed in numeric order COM0 to COM255 rather than the order GetPortNames
-            // gives. Names outside that range, or not of the form "COMn", are left out.
+            // "COMn" ports are listed in numeric order COM0 to COM255 rather than the order
+            // GetPortNames gives, and "COMn" names outside that range are left out; names not of
+            // the form "COMn" (such as Mono's /dev/tty... names) follow in the order given.
             for(int i=0;i<256;i++)
             {
                 foreach (string port in ports)
@@ -129,6 +130,9 @@ namespace 配置软件.SmartTransmitters
                     }
                 }
             }
+            foreach (string port in ports)
+                if (!System.Text.RegularExpressions.Regex.IsMatch(port, "^COM[0-9]+$"))
+                    tvPort.Nodes[0].Nodes.Add(port);
             tvPort.ExpandAll();
             this.WindowState = FormWindowState.Maximized;
         }
@@ -150,6 +154,9 @@ namespace 配置软件.SmartTransmitters
                     }
                 }
             }
+            foreach (string port in ports)
+                if (!System.Text.RegularExpressions.Regex.IsMatch(port, "^COM[0-9]+$"))
+                    tvPort.Nodes[0].Nodes.Add(port);
             tvPort.ExpandAll();
             tvPort.SelectedNode = tvPort.Nodes[0];
         }
@@ -203,6 +210,7 @@ namespace 配置软件.SmartTransmitters
                 DevAddr = Convert.ToInt32(txtDevAddrDec.Text);
                 txtDevAddrHex.Text = DevAddr.ToString("X2");
 
+                Modbus.UartPort.PortName = tvPort.SelectedNode.Parent.Text;
                 txtDevBaud.Text = tmp[2];
                 Modbus.UartPort.BaudRate = Convert.ToInt32(txtDevBaud.Text);
                 string[] cs = _isChinese ? new string[] { "无校验", "奇校验", "偶校验" } : new string[] { "None", "Odd", "Even" };
@@ -273,10 +281,7 @@ namespace 配置软件.SmartTransmitters
         private string SearchModule(int addr)
         {
             string[] bauds = new string[8] { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" };
-            // These English parity names differ from the combo box items ("None", "Odd", "Even").
-            // A node found by search in English therefore fails the parity match when it is
-            // selected.
-            string[] cs = _isChinese ? new string[] { "无校验", "奇校验", "偶校验" } : new string[] { "No check", "Odd check", "Even check" };
+            string[] cs = _isChinese ? new string[] { "无校验", "奇校验", "偶校验" } : new string[] { "None", "Odd", "Even" };
             ushort[] arr = Modbus.Search(addr);
             if (arr == null)
                 return null;
