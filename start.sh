@@ -11,10 +11,12 @@ trap 'kill "${pids[@]}" 2>/dev/null' EXIT
 line() { python3 -u stubs/device.py "$@" </dev/null >"/tmp/standin-${1##*/}.log" 2>&1 & pids+=($!); }
 # Data acquisition modules: one per data form (address, search block 0xFF00, model block 210).
 line /dev/ttyUSB0 @1 0xFF00=1,3,0,0x3001,0x4300 210=0x3001,0x4300,0xA100
-# Smart transmitter: search block and ID registers 6-11.
-line /dev/ttyUSB1 @1 0xFF00=1,3,0 6=0x1234,0x5678,0x0001,0x0002,0x0003,0x0102
-# Frequency transmitter: search block, model FF01 with firmware A200, parameters, frequency.
-line /dev/ttyUSB2 @1 0xFF00=1,3,0 210=0xFF01,0,0xA200,0 0=0,5000
+# Smart transmitter: search block (9600, no parity), registers 0-11 (ID, code, version in 6-11).
+line /dev/ttyUSB1 @1 0xFF00=1,3,0 0=100,200,300,400,500,600,21,0x0C1F,37,0,0x1234,0x0102
+# Frequency transmitter: search block, model FF01 with firmware A105, parameters 100-117,
+# frequency 0-1 (x1000).
+line /dev/ttyUSB2 @1 0xFF00=1,3,0,0xFF01 210=0xFF01,0,0xA105,0 0=1,0xE240 \
+  100=1,0,50,1,10,2,15,80,0,0,1,34464,0,1,0xFFCE,10000,0xFF9C,10250
 # Passive transmitter at address 1: identity 0-5 (code 1010, firmware 0102), readings from 8
 # (state, cold end, measured, signal), raw ADC 0x10, input parameters 0x200, output 0x218, PWM 0x220.
 line /dev/ttyUSB3 @1 0xFF00=1,2,0 0=2024,0x0307,45,0,0x1010,0x0102 8=0,0,0x41CC,0,0x42C8,0x8000,0x4060,0 \
