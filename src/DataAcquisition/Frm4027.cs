@@ -147,7 +147,7 @@ namespace 配置软件.DataAcquisition
             for (int i = 0; i < 8; i++)
             {
                 dgvData.Rows.Add();
-                dgvData.Rows[16 + i].Cells["RegRelate"].Value = _isChinese ? string.Format("通道 {0} 原始值", i) : string.Format("Channel {0} original value", i);
+                dgvData.Rows[16 + i].Cells["RegRelate"].Value = _isChinese ? string.Format("通道 {0} 工程值", i) : string.Format("Channel {0} Project value", i);
                 dgvData.Rows[16 + i].Cells["RegName"].Value = (40017 + i).ToString();
                 dgvData.Rows[16 + i].Cells["RegType"].Value = _isChinese ? "16位无符号" : "16 bit unsigned";
             }
