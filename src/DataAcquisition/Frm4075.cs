@@ -315,7 +315,7 @@ namespace 配置软件.DataAcquisition
                     MsgBoxHelper.Show(_isChinese ? "统一设置量程成功！" : "Unified range setting success!");
                     for (int i = 0; i < 4; i++)
                     {
-                        // Only the unified branch refreshes the grid's range text. DisplayData
+                        // Both branches refresh the grid's range text, because DisplayData
                         // picks its scaling formula from that text.
                         dgvEnable.Rows[i].Cells["ChannelType"].Value = TypeIndexToString(Data[i]);
                     }
@@ -332,6 +332,7 @@ namespace 配置软件.DataAcquisition
                 }
                 else
                 {
+                    dgvEnable.Rows[cboChannel.SelectedIndex].Cells["ChannelType"].Value = TypeIndexToString(Data[0]);
                     MsgBoxHelper.Show(_isChinese ? "设置量程成功！" : "Set the range successfully!");
                 }
             }
