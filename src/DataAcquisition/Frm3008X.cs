@@ -108,10 +108,8 @@ namespace 配置软件.DataAcquisition
             }
             if (this.ckUnify.Checked)
             {
-                ushort[] items = new ushort[8];
-                // Fills 8 words as four low/high pairs starting at register 100. This covers only
-                // 100..107, so channels 4..7 (registers 108..115) are not written in unified mode.
-                for (int i = 0; i < 4; i++)
+                ushort[] items = new ushort[16];
+                for (int i = 0; i < 8; i++)
                 {
                     // Negative limits are sent as their two's-complement 16-bit pattern; the read
                     // side casts back to short.
