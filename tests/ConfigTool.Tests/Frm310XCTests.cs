@@ -28,8 +28,14 @@ namespace ConfigTool.Tests
         [Fact]
         public void ShowsOutputsAndSettingsAndWritesEachSetting()
         {
-            using (var dev = new Device(Regs))
-            using (var f = new DataForm<Frm310XC>(dev, 2, "3104C", false))
+            OutputFormShowsAndWrites<Frm310XC>(2, "3104C");
+        }
+
+        /// <summary>The 3104C's job, which the 7104C's form shares register for register.</summary>
+        internal static void OutputFormShowsAndWrites<T>(int addr, string model) where T : Form, new()
+        {
+            using (var dev = new Device(Regs.Replace("@2", "@" + addr)))
+            using (var f = new DataForm<T>(dev, addr, model, false))
             {
                 var data = Ui.Ctl<DataGridView>(f.Form, "dgvData");
                 Ui.Until(() => (string)data.Rows[1].Cells["DecValue"].Value == "100");
@@ -66,13 +72,13 @@ namespace ConfigTool.Tests
                 readers.Rows[0].Cells["ReaderRegNumber"].Value = (ushort)6;
                 Assert.Empty(Ui.Boxes(() => Ui.Call(f.Form, "btnWriteReaders_Click")));
 
-                Assert.Equal(48, dev.Reg(2, 201));
+                Assert.Equal(48, dev.Reg(addr, 201));
                 Assert.Equal("14.999", Text(f.Form, "txtPowerOn"));
-                Assert.Equal(new ushort[] { 3071, 819 }, new[] { dev.Reg(2, 231), dev.Reg(2, 239) });
-                Assert.Equal(new ushort[] { 0xC0A0, 0, 0x4248, 0 }, dev.Regs(2, 104, 4));
-                Assert.Equal(new ushort[] { 0x0301, 100 }, dev.Regs(2, 618, 2));
-                Assert.Equal(new ushort[] { 7, 0, 0, 0, 200, 20 }, dev.Regs(2, 224, 6));
-                Assert.Equal(new ushort[] { 0x0306, 100 }, dev.Regs(2, 600, 2));
+                Assert.Equal(new ushort[] { 3071, 819 }, new[] { dev.Reg(addr, 231), dev.Reg(addr, 239) });
+                Assert.Equal(new ushort[] { 0xC0A0, 0, 0x4248, 0 }, dev.Regs(addr, 104, 4));
+                Assert.Equal(new ushort[] { 0x0301, 100 }, dev.Regs(addr, 618, 2));
+                Assert.Equal(new ushort[] { 7, 0, 0, 0, 200, 20 }, dev.Regs(addr, 224, 6));
+                Assert.Equal(new ushort[] { 0x0306, 100 }, dev.Regs(addr, 600, 2));
                 Ui.Until(() => (string)data.Rows[1].Cells["DecValue"].Value == "4095");
             }
         }

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using 配置软件.DataAcquisition;
@@ -15,11 +14,6 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static string Text(Form f, string box)
-        {
-            return Ui.Ctl<TextBox>(f, box).Text;
-        }
-
         private static void Type(Form f, string box, string text)
         {
             Ui.Ctl<TextBox>(f, box).Text = text;
@@ -28,53 +22,7 @@ namespace ConfigTool.Tests
         [Fact]
         public void ShowsOutputsAndSettingsAndWritesEachSetting()
         {
-            using (var dev = new Device(Regs))
-            using (var f = new DataForm<Frm7104C>(dev, 4, "7104C", false))
-            {
-                var data = Ui.Ctl<DataGridView>(f.Form, "dgvData");
-                Ui.Until(() => (string)data.Rows[1].Cells["DecValue"].Value == "100");
-                Assert.Equal(4, data.Rows.Count);
-                Assert.Equal("0800", data.Rows[0].Cells["HexValue"].Value);
-                Assert.Equal(new object[] { "5", 1, "300", "50" }, new object[] { Text(f.Form, "txtSafeTime"), Ui.Ctl<ComboBox>(f.Form, "cboMaster").SelectedIndex, Text(f.Form, "txtTimeOut"), Text(f.Form, "txtDelay") });
-                Ui.Ctl<ComboBox>(f.Form, "cboChannel").SelectedIndex = 1;
-                Assert.Equal(1, Ui.Ctl<ComboBox>(f.Form, "cboType").SelectedIndex);
-                Assert.Equal(new[] { "12.002", "20.000", "0", "100", "2", "40" }, new[] { "txtPowerOn", "txtSafe", "txtRealLo", "txtRealHi", "txtChxDevAddr", "txtChxRegAddr" }.Select(b => Text(f.Form, b)));
-                Assert.Equal(3, Ui.Ctl<ComboBox>(f.Form, "cboChxRegType").SelectedIndex);
-
-                Ui.Ctl<ComboBox>(f.Form, "cboType").SelectedIndex = 0;
-                Assert.Equal("Prompt|Set the range successfully!", Ui.Box(() => Ui.Call(f.Form, "btnSetType_Click")));
-                Ui.Ctl<TrackBar>(f.Form, "tbOut").Value = 4095;
-                Assert.Empty(Ui.Boxes(() => Ui.Call(f.Form, "btnOut_Click")));
-                Type(f.Form, "txtPowerOn", "15");
-                Type(f.Form, "txtSafe", "4");
-                Assert.Equal("Prompt|Setting the power-on value and safety value is successful!", Ui.Box(() => Ui.Call(f.Form, "btnPowerOn_Click")));
-                Type(f.Form, "txtRealLo", "-5");
-                Type(f.Form, "txtRealHi", "50");
-                Assert.Equal("Prompt|The upper and lower limits of project values are set successfully!", Ui.Box(() => Ui.Call(f.Form, "btnSetReal_Click")));
-                Type(f.Form, "txtChxDevAddr", "3");
-                Ui.Ctl<ComboBox>(f.Form, "cboChxRegType").SelectedIndex = 1;
-                Type(f.Form, "txtChxRegAddr", "100");
-                Assert.Empty(Ui.Boxes(() => Ui.Call(f.Form, "btnSetChannelReg_Click")));
-                Type(f.Form, "txtSafeTime", "7");
-                Ui.Ctl<ComboBox>(f.Form, "cboMaster").SelectedIndex = 0;
-                Type(f.Form, "txtTimeOut", "200");
-                Type(f.Form, "txtDelay", "20");
-                Assert.Empty(Ui.Boxes(() => Ui.Call(f.Form, "btnWriteMode_Click")));
-                Ui.Call(f.Form, "btnReadReaders_Click");
-                var readers = Ui.Ctl<DataGridView>(f.Form, "dgvReader");
-                Assert.Equal(new object[] { (ushort)3, (ushort)5, (ushort)100 }, new[] { "ReaderDevAddr", "ReaderRegNumber", "ReaderRegAddr" }.Select(c => readers.Rows[0].Cells[c].Value));
-                readers.Rows[0].Cells["ReaderRegNumber"].Value = (ushort)6;
-                Assert.Empty(Ui.Boxes(() => Ui.Call(f.Form, "btnWriteReaders_Click")));
-
-                Assert.Equal(48, dev.Reg(4, 201));
-                Assert.Equal("14.999", Text(f.Form, "txtPowerOn"));
-                Assert.Equal(new ushort[] { 3071, 819 }, new[] { dev.Reg(4, 231), dev.Reg(4, 239) });
-                Assert.Equal(new ushort[] { 0xC0A0, 0, 0x4248, 0 }, dev.Regs(4, 104, 4));
-                Assert.Equal(new ushort[] { 0x0301, 100 }, dev.Regs(4, 618, 2));
-                Assert.Equal(new ushort[] { 7, 0, 0, 0, 200, 20 }, dev.Regs(4, 224, 6));
-                Assert.Equal(new ushort[] { 0x0306, 100 }, dev.Regs(4, 600, 2));
-                Ui.Until(() => (string)data.Rows[1].Cells["DecValue"].Value == "4095");
-            }
+            Frm310XCTests.OutputFormShowsAndWrites<Frm7104C>(4, "7104C");
         }
 
         [Fact]
