@@ -193,8 +193,9 @@ namespace 配置软件.DataAcquisition
             tvPort.Nodes.Add(_isChinese ? "串口" : "Serial port");
             tvPort.Nodes[0].ContextMenuStrip = cmsRefresh;
             // Ports are added in numeric order COM0..COM255 instead of the order GetPortNames
-            // returns, so COM10 comes after COM9, not after COM1. Names outside that range or not
-            // of the form "COMn" are never listed.
+            // returns, so COM10 comes after COM9, not after COM1. "COMn" names outside that range
+            // are never listed. Names not of the form "COMn" (Mono on Linux gives /dev/tty...
+            // names) follow in the order GetPortNames returns them.
             string[] si = SerialPort.GetPortNames();
             for (int i = 0; i < 256; i++)
             {
@@ -206,6 +207,10 @@ namespace 配置软件.DataAcquisition
                         tvPort.Nodes[0].Nodes.Add(s);
                     }
                 }
+            }
+            foreach (string s in si.Where(n => !System.Text.RegularExpressions.Regex.IsMatch(n, "^COM[0-9]+$")))
+            {
+                tvPort.Nodes[0].Nodes.Add(s);
             }
             tvPort.ExpandAll();
             this.WindowState = FormWindowState.Maximized;
@@ -227,6 +232,10 @@ namespace 配置软件.DataAcquisition
                         tvPort.Nodes[0].Nodes.Add(s);
                     }
                 }
+            }
+            foreach (string s in si.Where(n => !System.Text.RegularExpressions.Regex.IsMatch(n, "^COM[0-9]+$")))
+            {
+                tvPort.Nodes[0].Nodes.Add(s);
             }
             tvPort.ExpandAll();
             tvPort.SelectedNode = tvPort.Nodes[0];
