@@ -264,8 +264,8 @@ namespace 配置软件.DataAcquisition
             {
                 txtPort.Text = tvPort.SelectedNode.Text;
                 tpPort.Parent = tc1;
-                // A port node always opens at 9600 8N1. Module nodes override only the baud rate
-                // and parity further down.
+                // A port node always opens at 9600 8N1. Module nodes take the port name from their
+                // parent node and override the baud rate and parity further down.
                 Modbus.UartPort.PortName = tvPort.SelectedNode.Text;
                 Modbus.UartPort.BaudRate = 9600;
                 Modbus.UartPort.DataBits = 8;
@@ -296,6 +296,7 @@ namespace 配置软件.DataAcquisition
                 txtDevAddrHex.Text = DevAddr.ToString("X2");                //txtDevAddrHex
                 str = str.Substring(str.IndexOf("#,") + 2);
                 txtDevBaud.Text = str.Substring(0, str.IndexOf(","));       //txtDevBaud
+                Modbus.UartPort.PortName = tvPort.SelectedNode.Parent.Text;
                 Modbus.UartPort.BaudRate = Convert.ToInt32(txtDevBaud.Text);
                 string[] ParityNames = _isChinese ? new string[] { "无校验", "奇校验", "偶校验" } : new string[] { "None", "Odd", "Even" };
                 if (str.IndexOf(ParityNames[0]) >= 0)
@@ -834,8 +835,8 @@ namespace 配置软件.DataAcquisition
                 case 1:
                     txtByte1.Text = buf[1].ToString("X2");
                     txtByte2.Text = buf[0].ToString("X2");
-                    txtByte3.Text = buf[2].ToString("X2");
-                    txtByte4.Text = buf[3].ToString("X2");
+                    txtByte3.Text = buf[3].ToString("X2");
+                    txtByte4.Text = buf[2].ToString("X2");
                     break;
                 case 2:
                     txtByte1.Text = buf[2].ToString("X2");
