@@ -193,8 +193,9 @@ namespace 配置软件.DataAcquisition
             tvPort.Nodes.Add(_isChinese ? "串口" : "Serial port");
             tvPort.Nodes[0].ContextMenuStrip = cmsRefresh;
             // Ports are added in numeric order COM0..COM255 instead of the order GetPortNames
-            // returns, so COM10 comes after COM9, not after COM1. Names outside that range or not
-            // of the form "COMn" are never listed.
+            // returns, so COM10 comes after COM9, not after COM1. "COMn" names outside that range
+            // are never listed. Names not of the form "COMn" (Mono on Linux gives /dev/tty...
+            // names) follow in the order GetPortNames returns them.
             string[] si = SerialPort.GetPortNames();
             for (int i = 0; i < 256; i++)
             {
@@ -206,6 +207,10 @@ namespace 配置软件.DataAcquisition
                         tvPort.Nodes[0].Nodes.Add(s);
                     }
                 }
+            }
+            foreach (string s in si.Where(n => !System.Text.RegularExpressions.Regex.IsMatch(n, "^COM[0-9]+$")))
+            {
+                tvPort.Nodes[0].Nodes.Add(s);
             }
             tvPort.ExpandAll();
             this.WindowState = FormWindowState.Maximized;
@@ -227,6 +232,10 @@ namespace 配置软件.DataAcquisition
                         tvPort.Nodes[0].Nodes.Add(s);
                     }
                 }
+            }
+            foreach (string s in si.Where(n => !System.Text.RegularExpressions.Regex.IsMatch(n, "^COM[0-9]+$")))
+            {
+                tvPort.Nodes[0].Nodes.Add(s);
             }
             tvPort.ExpandAll();
             tvPort.SelectedNode = tvPort.Nodes[0];
@@ -255,8 +264,8 @@ namespace 配置软件.DataAcquisition
             {
                 txtPort.Text = tvPort.SelectedNode.Text;
                 tpPort.Parent = tc1;
-                // A port node always opens at 9600 8N1. Module nodes override only the baud rate
-                // and parity further down.
+                // A port node always opens at 9600 8N1. Module nodes take the port name from their
+                // parent node and override the baud rate and parity further down.
                 Modbus.UartPort.PortName = tvPort.SelectedNode.Text;
                 Modbus.UartPort.BaudRate = 9600;
                 Modbus.UartPort.DataBits = 8;
@@ -287,6 +296,7 @@ namespace 配置软件.DataAcquisition
                 txtDevAddrHex.Text = DevAddr.ToString("X2");                //txtDevAddrHex
                 str = str.Substring(str.IndexOf("#,") + 2);
                 txtDevBaud.Text = str.Substring(0, str.IndexOf(","));       //txtDevBaud
+                Modbus.UartPort.PortName = tvPort.SelectedNode.Parent.Text;
                 Modbus.UartPort.BaudRate = Convert.ToInt32(txtDevBaud.Text);
                 string[] ParityNames = _isChinese ? new string[] { "无校验", "奇校验", "偶校验" } : new string[] { "None", "Odd", "Even" };
                 if (str.IndexOf(ParityNames[0]) >= 0)
@@ -825,8 +835,8 @@ namespace 配置软件.DataAcquisition
                 case 1:
                     txtByte1.Text = buf[1].ToString("X2");
                     txtByte2.Text = buf[0].ToString("X2");
-                    txtByte3.Text = buf[2].ToString("X2");
-                    txtByte4.Text = buf[3].ToString("X2");
+                    txtByte3.Text = buf[3].ToString("X2");
+                    txtByte4.Text = buf[2].ToString("X2");
                     break;
                 case 2:
                     txtByte1.Text = buf[2].ToString("X2");
