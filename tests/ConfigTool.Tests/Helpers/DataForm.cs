@@ -33,7 +33,6 @@ namespace ConfigTool.Tests
             Form.Size = panel.Size;
             Form.Dock = DockStyle.Fill;
             Form.Parent = panel;
-            Ui.Pump(0); // starts the message-box closer before Load can show a box
             Form.Show();
             Application.DoEvents();
         }

@@ -20,6 +20,11 @@ namespace ConfigTool.Tests
         public static readonly List<string> Messages = new List<string>();
         private static System.Windows.Forms.Timer closer;
 
+        static Ui()
+        {
+            StartCloser();
+        }
+
         private static MemberInfo Member(Type type, string name)
         {
             for (; type != null; type = type.BaseType)
