@@ -13,19 +13,14 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static string Cell(Form f, string grid, int row, string col)
-        {
-            return Ui.Ctl<DataGridView>(f, grid).Rows[row].Cells[col].Value?.ToString();
-        }
-
         [Fact]
         public void ShowsTheChannelAndWritesRangeLimitsAndEnable()
         {
             using (var dev = new Device("@1 220=1 200=7 100=0xFF9C,1000 0=2047 8=0xFFFB 16=500"))
             using (var f = new DataForm<Frm3001X>(dev, 1, "3001C", false))
             {
-                Ui.Until(() => Cell(f.Form, "dgvEnable", 0, "ChannelValue") == "11.998mA");
-                Assert.Equal(new[] { "2047", "-5", "500" }, Enumerable.Range(0, 3).Select(r => Cell(f.Form, "dgvData", r, "DecValue")));
+                Ui.Until(() => Ui.Cell(f.Form, "dgvEnable", 0, "ChannelValue") == "11.998mA");
+                Assert.Equal(new[] { "2047", "-5", "500" }, Enumerable.Range(0, 3).Select(r => Ui.Cell(f.Form, "dgvData", r, "DecValue")));
                 Assert.Equal("-100", Ui.Ctl<TextBox>(f.Form, "txtRangeLo").Text);
                 Assert.Equal("1000", Ui.Ctl<TextBox>(f.Form, "txtRangeHi").Text);
 
@@ -36,12 +31,12 @@ namespace ConfigTool.Tests
                 Assert.Equal("Prompt|The upper and lower limits of project values are set successfully!", Ui.Box(() => Ui.Call(f.Form, "btnSetRange_Click")));
                 Assert.Equal(77, dev.Reg(1, 200));
                 Assert.Equal(new ushort[] { 65336, 3000 }, dev.Regs(1, 100, 2));
-                Ui.Until(() => Cell(f.Form, "dgvEnable", 0, "ChannelValue") == "9.998mA");
+                Ui.Until(() => Ui.Cell(f.Form, "dgvEnable", 0, "ChannelValue") == "9.998mA");
 
                 Ui.Call(f.Form, "dgvEnable_CellClick", null, new DataGridViewCellEventArgs(1, 0));
                 Assert.Equal("Prompt|Setting channel enabled successfully!", Ui.Box(() => Ui.Call(f.Form, "btnSetEnable_Click")));
                 Assert.Equal(0, dev.Reg(1, 220));
-                Ui.Until(() => Cell(f.Form, "dgvEnable", 0, "ChannelValue") == "Disabled");
+                Ui.Until(() => Ui.Cell(f.Form, "dgvEnable", 0, "ChannelValue") == "Disabled");
             }
         }
 

@@ -15,20 +15,15 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static string Cell(Form f, string grid, int row, string col)
-        {
-            return Ui.Ctl<DataGridView>(f, grid).Rows[row].Cells[col].Value?.ToString();
-        }
-
         [Fact]
         public void ShowsBothChannelsAndWritesRangeLimitsAndEnable()
         {
             using (var dev = new Device(Regs))
             using (var f = new DataForm<Frm3002X>(dev, 1, "3002S", false))
             {
-                Ui.Until(() => Cell(f.Form, "dgvEnable", 1, "ChannelValue") == "20.000mA");
-                Assert.Equal("2.50V", Cell(f.Form, "dgvEnable", 0, "ChannelValue"));
-                Assert.Equal(new[] { "4095", "-5", "500" }, new[] { 1, 3, 5 }.Select(r => Cell(f.Form, "dgvData", r, "DecValue")));
+                Ui.Until(() => Ui.Cell(f.Form, "dgvEnable", 1, "ChannelValue") == "20.000mA");
+                Assert.Equal("2.50V", Ui.Cell(f.Form, "dgvEnable", 0, "ChannelValue"));
+                Assert.Equal(new[] { "4095", "-5", "500" }, new[] { 1, 3, 5 }.Select(r => Ui.Cell(f.Form, "dgvData", r, "DecValue")));
 
                 Ui.Ctl<ComboBox>(f.Form, "cboChannel").SelectedIndex = 1;
                 Assert.Equal("-100", Ui.Ctl<TextBox>(f.Form, "txtRangeLo").Text);
@@ -43,7 +38,7 @@ namespace ConfigTool.Tests
                 Assert.Equal(new ushort[] { 73, 72 }, dev.Regs(1, 200, 2));
                 Assert.Equal(new ushort[] { 65336, 3000 }, dev.Regs(1, 102, 2));
                 Assert.Equal(2, dev.Reg(1, 220));
-                Ui.Until(() => Cell(f.Form, "dgvEnable", 1, "ChannelValue") == "10.00V" && Cell(f.Form, "dgvEnable", 0, "ChannelValue") == "Disabled");
+                Ui.Until(() => Ui.Cell(f.Form, "dgvEnable", 1, "ChannelValue") == "10.00V" && Ui.Cell(f.Form, "dgvEnable", 0, "ChannelValue") == "Disabled");
             }
         }
 

@@ -15,21 +15,16 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static string Cell(Form f, string grid, int row, string col)
-        {
-            return Ui.Ctl<DataGridView>(f, grid).Rows[row].Cells[col].Value?.ToString();
-        }
-
         [Fact]
         public void ShowsFourChannelsAndWritesRangeLimitsAndEnable()
         {
             using (var dev = new Device(Regs))
             using (var f = new DataForm<Frm3004X>(dev, 1, "3004C", false))
             {
-                Ui.Until(() => Cell(f.Form, "dgvEnable", 2, "ChannelValue") == "9.998mA");
-                Assert.Equal("4.000mA", Cell(f.Form, "dgvEnable", 0, "ChannelValue"));
-                Assert.Equal("Disabled", Cell(f.Form, "dgvEnable", 3, "ChannelValue"));
-                Assert.Equal(new[] { "2047", "-5", "500" }, new[] { 2, 6, 10 }.Select(r => Cell(f.Form, "dgvData", r, "DecValue")));
+                Ui.Until(() => Ui.Cell(f.Form, "dgvEnable", 2, "ChannelValue") == "9.998mA");
+                Assert.Equal("4.000mA", Ui.Cell(f.Form, "dgvEnable", 0, "ChannelValue"));
+                Assert.Equal("Disabled", Ui.Cell(f.Form, "dgvEnable", 3, "ChannelValue"));
+                Assert.Equal(new[] { "2047", "-5", "500" }, new[] { 2, 6, 10 }.Select(r => Ui.Cell(f.Form, "dgvData", r, "DecValue")));
 
                 Ui.Ctl<ComboBox>(f.Form, "cboChannel").SelectedIndex = 2;
                 Assert.Equal("-100", Ui.Ctl<TextBox>(f.Form, "txtRangeLo").Text);
@@ -44,7 +39,7 @@ namespace ConfigTool.Tests
                 Assert.Equal(new ushort[] { 7, 7, 7, 7 }, dev.Regs(1, 200, 4));
                 Assert.Equal(new ushort[] { 65336, 3000 }, dev.Regs(1, 104, 2));
                 Assert.Equal(15, dev.Reg(1, 220));
-                Ui.Until(() => Cell(f.Form, "dgvEnable", 2, "ChannelValue") == "11.998mA" && Cell(f.Form, "dgvEnable", 3, "ChannelValue") == "4.000mA");
+                Ui.Until(() => Ui.Cell(f.Form, "dgvEnable", 2, "ChannelValue") == "11.998mA" && Ui.Cell(f.Form, "dgvEnable", 3, "ChannelValue") == "4.000mA");
             }
         }
 

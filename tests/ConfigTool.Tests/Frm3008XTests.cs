@@ -15,21 +15,16 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static string Cell(Form f, string grid, int row, string col)
-        {
-            return Ui.Ctl<DataGridView>(f, grid).Rows[row].Cells[col].Value?.ToString();
-        }
-
         [Fact]
         public void ShowsEightChannelsAndWritesRangeLimitsAndEnable()
         {
             using (var dev = new Device(Regs))
             using (var f = new DataForm<Frm3008X>(dev, 1, "3008V", false))
             {
-                Ui.Until(() => Cell(f.Form, "dgvEnable", 5, "ChannelValue") == "10.00V");
-                Assert.Equal("5.00V", Cell(f.Form, "dgvEnable", 0, "ChannelValue"));
-                Assert.Equal("Disabled", Cell(f.Form, "dgvEnable", 1, "ChannelValue"));
-                Assert.Equal(new[] { "4095", "-5", "500" }, new[] { 5, 13, 21 }.Select(r => Cell(f.Form, "dgvData", r, "DecValue")));
+                Ui.Until(() => Ui.Cell(f.Form, "dgvEnable", 5, "ChannelValue") == "10.00V");
+                Assert.Equal("5.00V", Ui.Cell(f.Form, "dgvEnable", 0, "ChannelValue"));
+                Assert.Equal("Disabled", Ui.Cell(f.Form, "dgvEnable", 1, "ChannelValue"));
+                Assert.Equal(new[] { "4095", "-5", "500" }, new[] { 5, 13, 21 }.Select(r => Ui.Cell(f.Form, "dgvData", r, "DecValue")));
 
                 Ui.Ctl<ComboBox>(f.Form, "cboChannel").SelectedIndex = 5;
                 Assert.Equal("-100", Ui.Ctl<TextBox>(f.Form, "txtRangeLo").Text);
@@ -44,7 +39,7 @@ namespace ConfigTool.Tests
                 Assert.Equal(new ushort[] { 72, 73, 72 }, dev.Regs(1, 204, 3));
                 Assert.Equal(new ushort[] { 65336, 3000 }, dev.Regs(1, 110, 2));
                 Assert.Equal(0xA1, dev.Reg(1, 220));
-                Ui.Until(() => Cell(f.Form, "dgvEnable", 5, "ChannelValue") == "5.00V" && Cell(f.Form, "dgvEnable", 7, "ChannelValue") == "0.00V");
+                Ui.Until(() => Ui.Cell(f.Form, "dgvEnable", 5, "ChannelValue") == "5.00V" && Ui.Cell(f.Form, "dgvEnable", 7, "ChannelValue") == "0.00V");
             }
         }
 

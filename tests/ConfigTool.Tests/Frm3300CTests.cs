@@ -18,11 +18,6 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static object Cell(Form f, string grid, int row, string column)
-        {
-            return Ui.Ctl<DataGridView>(f, grid).Rows[row].Cells[column].Value;
-        }
-
         [Fact]
         public void ShowsChannelsAndColdEndAndWritesEnableRangeLimitsAndColdCalibration()
         {
@@ -33,16 +28,16 @@ namespace ConfigTool.Tests
                 Assert.Equal("-200", Ui.Ctl<TextBox>(f.Form, "txtRangeLo").Text);
                 Assert.Equal("1200", Ui.Ctl<TextBox>(f.Form, "txtRangeHi").Text);
                 Ui.Until(() => Ui.Ctl<TextBox>(f.Form, "txtColdValue").Text == "25.3");
-                Assert.Equal("500.2℃", Cell(f.Form, "dgvEnable", 0, "ChannelValue"));
-                Assert.Equal("Disconnection", Cell(f.Form, "dgvEnable", 1, "ChannelValue"));
-                Assert.Equal("Disabled", Cell(f.Form, "dgvEnable", 3, "ChannelValue"));
-                Assert.Equal("-2", Cell(f.Form, "dgvData", 4, "DecValue"));
-                Assert.Equal("500", Cell(f.Form, "dgvData", 8, "DecValue"));
+                Assert.Equal("500.2℃", Ui.Cell(f.Form, "dgvEnable", 0, "ChannelValue"));
+                Assert.Equal("Disconnection", Ui.Cell(f.Form, "dgvEnable", 1, "ChannelValue"));
+                Assert.Equal("Disabled", Ui.Cell(f.Form, "dgvEnable", 3, "ChannelValue"));
+                Assert.Equal("-2", Ui.Cell(f.Form, "dgvData", 4, "DecValue"));
+                Assert.Equal("500", Ui.Cell(f.Form, "dgvData", 8, "DecValue"));
 
                 Ui.Call(f.Form, "dgvEnable_CellClick", null, new DataGridViewCellEventArgs(1, 3));
                 Assert.Equal("Prompt|Setting channel enabled successfully!", Ui.Box(() => Ui.Call(f.Form, "btnSetEnable_Click")));
                 Assert.Equal(15, dev.Reg(2, 220));
-                Ui.Until(() => "0.00mV".Equals(Cell(f.Form, "dgvEnable", 3, "ChannelValue")));
+                Ui.Until(() => "0.00mV".Equals(Ui.Cell(f.Form, "dgvEnable", 3, "ChannelValue")));
 
                 Ui.Ctl<ComboBox>(f.Form, "cboChannel").SelectedIndex = 1;
                 Ui.Ctl<ComboBox>(f.Form, "cboType").SelectedIndex = 7;
@@ -75,8 +70,8 @@ namespace ConfigTool.Tests
             using (var dev = new Device(Spec))
             using (var f = new DataForm<Frm3300C>(dev, 2, "3302C", false))
             {
-                Assert.Equal("Channel 1 Project value", Cell(f.Form, "dgvData", 5, "RegRelate"));
-                Assert.Equal("40018", Cell(f.Form, "dgvData", 5, "RegName"));
+                Assert.Equal("Channel 1 Project value", Ui.Cell(f.Form, "dgvData", 5, "RegRelate"));
+                Assert.Equal("40018", Ui.Cell(f.Form, "dgvData", 5, "RegName"));
             }
         }
 

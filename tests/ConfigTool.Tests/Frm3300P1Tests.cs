@@ -16,11 +16,6 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static object Cell(Form f, string grid, int row, string column)
-        {
-            return Ui.Ctl<DataGridView>(f, grid).Rows[row].Cells[column].Value;
-        }
-
         [Fact]
         public void ShowsChannelsAndWritesEnableRangeAndLimits()
         {
@@ -30,15 +25,15 @@ namespace ConfigTool.Tests
                 Assert.Equal(0, Ui.Ctl<ComboBox>(f.Form, "cboType").SelectedIndex);
                 Assert.Equal("-200", Ui.Ctl<TextBox>(f.Form, "txtRangeLo").Text);
                 Assert.Equal("850", Ui.Ctl<TextBox>(f.Form, "txtRangeHi").Text);
-                Ui.Until(() => "325.1℃".Equals(Cell(f.Form, "dgvEnable", 0, "ChannelValue")));
-                Assert.Equal("Disabled", Cell(f.Form, "dgvEnable", 1, "ChannelValue"));
-                Assert.Equal("-3", Cell(f.Form, "dgvData", 2, "DecValue"));
-                Assert.Equal("325", Cell(f.Form, "dgvData", 4, "DecValue"));
+                Ui.Until(() => "325.1℃".Equals(Ui.Cell(f.Form, "dgvEnable", 0, "ChannelValue")));
+                Assert.Equal("Disabled", Ui.Cell(f.Form, "dgvEnable", 1, "ChannelValue"));
+                Assert.Equal("-3", Ui.Cell(f.Form, "dgvData", 2, "DecValue"));
+                Assert.Equal("325", Ui.Cell(f.Form, "dgvData", 4, "DecValue"));
 
                 Ui.Call(f.Form, "dgvEnable_CellClick", null, new DataGridViewCellEventArgs(1, 1));
                 Assert.Equal("Prompt|Setting channel enabled successfully!", Ui.Box(() => Ui.Call(f.Form, "btnSetEnable_Click")));
                 Assert.Equal(3, dev.Reg(5, 220));
-                Ui.Until(() => "200.0Ω".Equals(Cell(f.Form, "dgvEnable", 1, "ChannelValue")));
+                Ui.Until(() => "200.0Ω".Equals(Ui.Cell(f.Form, "dgvEnable", 1, "ChannelValue")));
 
                 Ui.Ctl<ComboBox>(f.Form, "cboChannel").SelectedIndex = 1;
                 Ui.Ctl<ComboBox>(f.Form, "cboType").SelectedIndex = 2;

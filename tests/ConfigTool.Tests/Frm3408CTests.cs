@@ -18,11 +18,6 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static object Cell(Form f, string grid, int row, string column)
-        {
-            return Ui.Ctl<DataGridView>(f, grid).Rows[row].Cells[column].Value;
-        }
-
         [Fact]
         public void ShowsCurrentsAndWritesLimitsAndDeadZone()
         {
@@ -32,11 +27,11 @@ namespace ConfigTool.Tests
                 Assert.Equal("0~5A", Ui.Ctl<TextBox>(f.Form, "txtType").Text);
                 Assert.Equal("1.000", Ui.Ctl<TextBox>(f.Form, "txtDeadZone").Text);
                 Assert.Equal("5000", Ui.Ctl<TextBox>(f.Form, "txtRangeHi").Text);
-                Ui.Until(() => "2.501A".Equals(Cell(f.Form, "dgvEnable", 0, "ChannelValue")));
-                Assert.Equal("20.000A", Cell(f.Form, "dgvEnable", 2, "ChannelValue"));
-                Assert.Equal("50.000A", Cell(f.Form, "dgvEnable", 7, "ChannelValue"));
-                Assert.Equal("-1", Cell(f.Form, "dgvData", 8, "DecValue"));
-                Assert.Equal("2501", Cell(f.Form, "dgvData", 16, "DecValue"));
+                Ui.Until(() => "2.501A".Equals(Ui.Cell(f.Form, "dgvEnable", 0, "ChannelValue")));
+                Assert.Equal("20.000A", Ui.Cell(f.Form, "dgvEnable", 2, "ChannelValue"));
+                Assert.Equal("50.000A", Ui.Cell(f.Form, "dgvEnable", 7, "ChannelValue"));
+                Assert.Equal("-1", Ui.Cell(f.Form, "dgvData", 8, "DecValue"));
+                Assert.Equal("2501", Ui.Cell(f.Form, "dgvData", 16, "DecValue"));
 
                 // 5 A on 0~20A is 5 / 20 * 4095 = 1023.75 counts, written as 1023.
                 Ui.Ctl<ComboBox>(f.Form, "cboChannel").SelectedIndex = 2;

@@ -21,11 +21,6 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static string Cell(Form f, string grid, int row, string col)
-        {
-            return Ui.Ctl<DataGridView>(f, grid).Rows[row].Cells[col].Value?.ToString();
-        }
-
         [Fact]
         public void ShowsScaledChannelsAndWritesRangeLimitsAndEnable()
         {
@@ -33,12 +28,12 @@ namespace ConfigTool.Tests
             using (var f = new DataForm<Frm4027>(dev, 7, "4027", false))
             {
                 var form = f.Form;
-                Ui.Until(() => Cell(form, "dgvEnable", 0, "ChannelValue") == "0.5001V");
-                Assert.Equal("2.500V", Cell(form, "dgvEnable", 1, "ChannelValue"));
-                Assert.Equal("Disabled", Cell(form, "dgvEnable", 2, "ChannelValue"));
-                Assert.Equal("4.000mA", Cell(form, "dgvEnable", 3, "ChannelValue"));
-                Assert.Equal("-5", Cell(form, "dgvData", 8, "DecValue"));
-                Assert.Equal("1234", Cell(form, "dgvData", 16, "DecValue"));
+                Ui.Until(() => Ui.Cell(form, "dgvEnable", 0, "ChannelValue") == "0.5001V");
+                Assert.Equal("2.500V", Ui.Cell(form, "dgvEnable", 1, "ChannelValue"));
+                Assert.Equal("Disabled", Ui.Cell(form, "dgvEnable", 2, "ChannelValue"));
+                Assert.Equal("4.000mA", Ui.Cell(form, "dgvEnable", 3, "ChannelValue"));
+                Assert.Equal("-5", Ui.Cell(form, "dgvData", 8, "DecValue"));
+                Assert.Equal("1234", Ui.Cell(form, "dgvData", 16, "DecValue"));
                 Assert.Equal("-100", Ui.Ctl<TextBox>(form, "txtRangeLo").Text);
                 Assert.Equal("1000", Ui.Ctl<TextBox>(form, "txtRangeHi").Text);
 
@@ -59,7 +54,7 @@ namespace ConfigTool.Tests
                 Ui.Call(form, "dgvEnable_CellClick", null, new DataGridViewCellEventArgs(col, 2));
                 Assert.Equal("Prompt|Setting channel enabled successfully!", Ui.Box(() => Ui.Call(form, "btnSetEnable_Click")));
                 Assert.Equal(0x0F, dev.Reg(7, 220));
-                Ui.Until(() => Cell(form, "dgvEnable", 2, "ChannelValue") == "0.00V");
+                Ui.Until(() => Ui.Cell(form, "dgvEnable", 2, "ChannelValue") == "0.00V");
             }
         }
 
@@ -69,9 +64,9 @@ namespace ConfigTool.Tests
             using (var dev = new Device(Spec))
             using (var f = new DataForm<Frm4027>(dev, 7, "4027"))
             {
-                Assert.Equal("通道 0 原始值", Cell(f.Form, "dgvData", 8, "RegRelate"));
-                Assert.Equal("通道 0 工程值", Cell(f.Form, "dgvData", 16, "RegRelate"));
-                Assert.Equal("通道 7 工程值", Cell(f.Form, "dgvData", 23, "RegRelate"));
+                Assert.Equal("通道 0 原始值", Ui.Cell(f.Form, "dgvData", 8, "RegRelate"));
+                Assert.Equal("通道 0 工程值", Ui.Cell(f.Form, "dgvData", 16, "RegRelate"));
+                Assert.Equal("通道 7 工程值", Ui.Cell(f.Form, "dgvData", 23, "RegRelate"));
             }
         }
 

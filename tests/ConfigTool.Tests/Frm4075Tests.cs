@@ -24,11 +24,6 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static string Cell(Form f, string grid, int row, string col)
-        {
-            return Ui.Ctl<DataGridView>(f, grid).Rows[row].Cells[col].Value?.ToString();
-        }
-
         private static bool On(Form f, string lamp)
         {
             return Ui.Ctl<Label>(f, lamp).ForeColor == Color.Red;
@@ -41,12 +36,12 @@ namespace ConfigTool.Tests
             using (var f = new DataForm<Frm4075>(dev, 10, "4075", false))
             {
                 var form = f.Form;
-                Ui.Until(() => Cell(form, "dgvEnable", 0, "ChannelValue") == "0.5001V");
-                Assert.Equal("2.500V", Cell(form, "dgvEnable", 1, "ChannelValue"));
-                Assert.Equal("Disabled", Cell(form, "dgvEnable", 2, "ChannelValue"));
-                Assert.Equal("4.000mA", Cell(form, "dgvEnable", 3, "ChannelValue"));
-                Assert.Equal("-5", Cell(form, "dgvData", 4, "DecValue"));
-                Assert.Equal("1234", Cell(form, "dgvData", 8, "DecValue"));
+                Ui.Until(() => Ui.Cell(form, "dgvEnable", 0, "ChannelValue") == "0.5001V");
+                Assert.Equal("2.500V", Ui.Cell(form, "dgvEnable", 1, "ChannelValue"));
+                Assert.Equal("Disabled", Ui.Cell(form, "dgvEnable", 2, "ChannelValue"));
+                Assert.Equal("4.000mA", Ui.Cell(form, "dgvEnable", 3, "ChannelValue"));
+                Assert.Equal("-5", Ui.Cell(form, "dgvData", 4, "DecValue"));
+                Assert.Equal("1234", Ui.Cell(form, "dgvData", 8, "DecValue"));
                 Assert.Equal(new[] { true, false, true, false, false, true }, new[] { On(form, "lblDi0"), On(form, "lblDi1"), On(form, "lblDi2"), On(form, "lblDo0"), On(form, "lblDo2"), On(form, "lblDo1") });
                 Assert.Equal("-100 1000 100 900 20", string.Join(" ", new[] { "txtRangeLo", "txtRangeHi", "txtAlarmDown", "txtAlarmUp", "txtDifference" }.Select(n => Ui.Ctl<TextBox>(form, n).Text)));
                 Assert.True(Ui.Ctl<CheckBox>(form, "ckAnalogUp0").Checked && Ui.Ctl<CheckBox>(form, "ckAnalogDown1").Checked && !Ui.Ctl<CheckBox>(form, "ckAnalogDown0").Checked);
@@ -108,14 +103,14 @@ namespace ConfigTool.Tests
             using (var f = new DataForm<Frm4075>(dev, 10, "4075", false))
             {
                 var form = f.Form;
-                Ui.Until(() => Cell(form, "dgvEnable", 1, "ChannelValue") == "1.0000V");
+                Ui.Until(() => Ui.Cell(form, "dgvEnable", 1, "ChannelValue") == "1.0000V");
                 Ui.Ctl<ComboBox>(form, "cboChannel").SelectedIndex = 1;
                 Ui.Ctl<ComboBox>(form, "cboType").SelectedIndex = 2;
                 Assert.Equal("Prompt|Set the range successfully!", Ui.Box(() => Ui.Call(form, "btnSetType_Click")));
                 Assert.Equal(6, dev.Reg(10, 201));
-                Assert.Equal("0~20mA", Cell(form, "dgvEnable", 1, "ChannelType"));
-                Ui.Until(() => Cell(form, "dgvEnable", 1, "ChannelValue") == "20.000mA");
-                Assert.Equal("1.0000V", Cell(form, "dgvEnable", 0, "ChannelValue"));
+                Assert.Equal("0~20mA", Ui.Cell(form, "dgvEnable", 1, "ChannelType"));
+                Ui.Until(() => Ui.Cell(form, "dgvEnable", 1, "ChannelValue") == "20.000mA");
+                Assert.Equal("1.0000V", Ui.Cell(form, "dgvEnable", 0, "ChannelValue"));
             }
         }
 

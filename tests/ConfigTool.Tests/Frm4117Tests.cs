@@ -21,11 +21,6 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static string Cell(Form f, string grid, int row, string col)
-        {
-            return Ui.Ctl<DataGridView>(f, grid).Rows[row].Cells[col].Value?.ToString();
-        }
-
         [Fact]
         public void ShowsScaledChannelsAndWritesRateRangeLimitsAndEnable()
         {
@@ -33,12 +28,12 @@ namespace ConfigTool.Tests
             using (var f = new DataForm<Frm4117>(dev, 11, "4117", false))
             {
                 var form = f.Form;
-                Ui.Until(() => Cell(form, "dgvEnable", 0, "ChannelValue") == "4.000mA");
-                Assert.Equal("0.000V", Cell(form, "dgvEnable", 1, "ChannelValue"));
-                Assert.Equal("Disabled", Cell(form, "dgvEnable", 2, "ChannelValue"));
-                Assert.Equal("1.0000V", Cell(form, "dgvEnable", 3, "ChannelValue"));
-                Assert.Equal("-5", Cell(form, "dgvData", 8, "DecValue"));
-                Assert.Equal("1234", Cell(form, "dgvData", 16, "DecValue"));
+                Ui.Until(() => Ui.Cell(form, "dgvEnable", 0, "ChannelValue") == "4.000mA");
+                Assert.Equal("0.000V", Ui.Cell(form, "dgvEnable", 1, "ChannelValue"));
+                Assert.Equal("Disabled", Ui.Cell(form, "dgvEnable", 2, "ChannelValue"));
+                Assert.Equal("1.0000V", Ui.Cell(form, "dgvEnable", 3, "ChannelValue"));
+                Assert.Equal("-5", Ui.Cell(form, "dgvData", 8, "DecValue"));
+                Assert.Equal("1234", Ui.Cell(form, "dgvData", 16, "DecValue"));
                 Assert.Equal(1, Ui.Ctl<ComboBox>(form, "cboRate").SelectedIndex);
                 Assert.Equal(0, Ui.Ctl<ComboBox>(form, "cboType").SelectedIndex);
                 Assert.Equal("-100", Ui.Ctl<TextBox>(form, "txtRangeLo").Text);
@@ -62,7 +57,7 @@ namespace ConfigTool.Tests
                 Ui.Call(form, "dgvEnable_CellClick", null, new DataGridViewCellEventArgs(col, 2));
                 Assert.Equal("Prompt|Setting channel enabled successfully!", Ui.Box(() => Ui.Call(form, "btnSetEnable_Click")));
                 Assert.Equal(0x0F, dev.Reg(11, 220));
-                Ui.Until(() => Cell(form, "dgvEnable", 2, "ChannelValue") == "15.000V");
+                Ui.Until(() => Ui.Cell(form, "dgvEnable", 2, "ChannelValue") == "15.000V");
 
                 Ui.Ctl<CheckBox>(form, "ckUnify").Checked = true;
                 Ui.Ctl<ComboBox>(form, "cboType").SelectedIndex = 9;

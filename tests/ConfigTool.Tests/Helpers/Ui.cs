@@ -79,6 +79,12 @@ namespace ConfigTool.Tests
             return Get<T>(form, name);
         }
 
+        /// <summary>Text of a cell of a form's grid, null when empty.</summary>
+        public static string Cell(Control form, string grid, int row, string column)
+        {
+            return Ctl<DataGridView>(form, grid).Rows[row].Cells[column].Value?.ToString();
+        }
+
         /// <summary>Runs the message loop for ms milliseconds (timers tick, boxes close).</summary>
         public static void Pump(int ms)
         {
