@@ -241,6 +241,11 @@ namespace 配置软件.DataAcquisition
                 dgvData.Rows[Channel*2 + i].Cells["RegType"].Value = _isChinese ? "16位有符号" : "16 bit are signed";
             }
 
+            cboChannel.Items.Clear();
+            for (int i = 0; i < Channel; i++)
+            {
+                cboChannel.Items.Add(i.ToString());
+            }
             // Setting the index fires cboChannel_SelectedIndexChanged, which loads channel 0's
             // range and limits before polling starts.
             cboChannel.SelectedIndex = 0;

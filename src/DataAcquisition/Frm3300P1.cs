@@ -224,6 +224,11 @@ namespace 配置软件.DataAcquisition
 						this.dgvData.Rows[this.Channel * 2 + l].Cells["RegName"].Value = (40017 + l).ToString();
 						this.dgvData.Rows[this.Channel * 2 + l].Cells["RegType"].Value = (this._isChinese ? "16位有符号" : "16 bit are signed");
 					}
+					this.cboChannel.Items.Clear();
+					for (int m = 0; m < this.Channel; m++)
+					{
+						this.cboChannel.Items.Add(m.ToString());
+					}
 					// Selecting channel 0 raises SelectedIndexChanged, which loads that channel's
 					// range and limits into the editors.
 					this.cboChannel.SelectedIndex = 0;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using 配置软件.DataAcquisition;
@@ -65,11 +66,12 @@ namespace ConfigTool.Tests
         }
 
         [Fact]
-        public void EngineeringValueRowsAreDescribedAsTheChannelsEngineeringValue()
+        public void ATwoChannelModuleListsTwoChannelsAndDescribesEngineeringValueRows()
         {
             using (var dev = new Device(Spec))
             using (var f = new DataForm<Frm3300C>(dev, 2, "3302C", false))
             {
+                Assert.Equal(new object[] { "0", "1" }, Ui.Ctl<ComboBox>(f.Form, "cboChannel").Items.Cast<object>());
                 Assert.Equal("Channel 1 Project value", Ui.Cell(f.Form, "dgvData", 5, "RegRelate"));
                 Assert.Equal("40018", Ui.Cell(f.Form, "dgvData", 5, "RegName"));
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using 配置软件.DataAcquisition;
@@ -22,6 +23,7 @@ namespace ConfigTool.Tests
             using (var dev = new Device(Spec))
             using (var f = new DataForm<Frm3300P1>(dev, 5, "3302P1", false))
             {
+                Assert.Equal(new object[] { "0", "1" }, Ui.Ctl<ComboBox>(f.Form, "cboChannel").Items.Cast<object>());
                 Assert.Equal(0, Ui.Ctl<ComboBox>(f.Form, "cboType").SelectedIndex);
                 Assert.Equal("-200", Ui.Ctl<TextBox>(f.Form, "txtRangeLo").Text);
                 Assert.Equal("850", Ui.Ctl<TextBox>(f.Form, "txtRangeHi").Text);
