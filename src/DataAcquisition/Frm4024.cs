@@ -341,8 +341,6 @@ namespace 配置软件.DataAcquisition
             }
             else
             {
-                // Power-on and safe values shown in the controls are not re-read here; they keep
-                // values converted under the old range.
                 ChannelType = reg[0];
                 switch (ChannelType)
                 {
@@ -368,6 +366,8 @@ namespace 配置软件.DataAcquisition
                         break;
                 }
                 txtOut.Text = CodeToValue(ChannelType, tbOut.Value).ToString("f3");
+                // Shows this channel's power-on and safe values again under the new range.
+                cboChannel_SelectedIndexChanged(sender, e);
                 MsgBoxHelper.Show(this._isChinese ? "设置量程成功！" : "Set the range successfully!");
             }
         }

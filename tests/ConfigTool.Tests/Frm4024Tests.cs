@@ -41,6 +41,7 @@ namespace ConfigTool.Tests
                 Ui.Ctl<ComboBox>(f.Form, "cboType").SelectedIndex = 4;
                 Assert.Equal("Prompt|Set the range successfully!", Ui.Box(() => Ui.Call(f.Form, "btnSetType_Click")));
                 Assert.Equal(0x34, dev.Reg(1, 201));
+                Assert.Equal(0m, Ui.Ctl<NumericUpDown>(f.Form, "numPowerOn").Value);
                 Ui.Ctl<NumericUpDown>(f.Form, "numPowerOn").Value = 5;
                 Ui.Ctl<NumericUpDown>(f.Form, "numSafe").Value = 10;
                 Assert.Equal("Prompt|Setting the power-on value and safety value is successful!", Ui.Box(() => Ui.Call(f.Form, "btnSetValue_Click")));
