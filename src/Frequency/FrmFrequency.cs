@@ -294,18 +294,18 @@ namespace 配置软件.Frequency
                 reg[7] = (ushort)(numThresholdH.Value * 10);
                 // The range is split into two words in thousandths: 100 becomes 100000, written as
                 // 1 and 34464.
-                uint val = (uint)(Convert.ToDouble(txtRangeL.Text) * 1000);
+                uint val = (uint)Math.Round(Convert.ToDouble(txtRangeL.Text) * 1000);
                 reg[8] = (ushort)(val / (1<<16));
                 reg[9] = (ushort)(val % (1<<16));
-                val = (uint)(Convert.ToDouble(txtRangeH.Text) * 1000);
+                val = (uint)Math.Round(Convert.ToDouble(txtRangeH.Text) * 1000);
                 reg[10] = (ushort)(val / (1 << 16));
                 reg[11] = (ushort)(val % (1 << 16));
                 reg[12] = 0;
                 reg[13] = (ushort)cboOutType.SelectedIndex;
-                reg[14] = (ushort)(short)(Convert.ToDouble(txtOutL.Text) * 1000);
-                reg[15] = (ushort)(short)(Convert.ToDouble(txtOutH.Text) * 1000);
-                reg[16] = (ushort)(short)(Convert.ToDouble(txtAlmL.Text) * 1000);
-                reg[17] = (ushort)(short)(Convert.ToDouble(txtAlmH.Text) * 1000);
+                reg[14] = (ushort)(short)Math.Round(Convert.ToDouble(txtOutL.Text) * 1000);
+                reg[15] = (ushort)(short)Math.Round(Convert.ToDouble(txtOutH.Text) * 1000);
+                reg[16] = (ushort)(short)Math.Round(Convert.ToDouble(txtAlmL.Text) * 1000);
+                reg[17] = (ushort)(short)Math.Round(Convert.ToDouble(txtAlmH.Text) * 1000);
                 if (!Modbus.WriteReg(DevAddr, 100, reg))
                     MsgBoxHelper.Show(_isChinese ? "设置参数失败！" : "Failed to set parameters!");
                 else

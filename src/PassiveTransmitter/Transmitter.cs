@@ -388,12 +388,12 @@ namespace 调试软件.PassiveTransmitter
             regBuf[1] = 0;
             // Values beyond the Int16 range wrap when cast, so 40.0 would be stored as a negative
             // number.
-            regBuf[2] = (UInt16)((Int16)(para.OutLow * 1000));
-            regBuf[3] = (UInt16)((Int16)(para.OutHig * 1000));
-            regBuf[4] = (UInt16)((Int16)(para.AlmOutD * 1000));
-            regBuf[5] = (UInt16)((Int16)(para.AlmOutU * 1000));
-            regBuf[6] = (UInt16)((Int16)(para.AlmOutS * 1000));
-            regBuf[7] = (UInt16)((Int16)(para.AlmOutB * 1000));
+            regBuf[2] = (UInt16)((Int16)Math.Round(para.OutLow * 1000));
+            regBuf[3] = (UInt16)((Int16)Math.Round(para.OutHig * 1000));
+            regBuf[4] = (UInt16)((Int16)Math.Round(para.AlmOutD * 1000));
+            regBuf[5] = (UInt16)((Int16)Math.Round(para.AlmOutU * 1000));
+            regBuf[6] = (UInt16)((Int16)Math.Round(para.AlmOutS * 1000));
+            regBuf[7] = (UInt16)((Int16)Math.Round(para.AlmOutB * 1000));
             if(!modbus.WriteReg(1,0x218,regBuf))
             {
                 throw new Exception(isChinese?"设置失败！":"Setup failed!");
@@ -796,7 +796,7 @@ namespace 调试软件.PassiveTransmitter
             // input of 12 gives 3000. The value is returned but not written; only outVal in
             // thousandths goes to register 6.
             val = (UInt16)(Math.Round(((outVal - 4) / 16) * (regBuf[1] - regBuf[0]) + (regBuf[0]), 0));
-            if (!modbus.WriteReg(1, reAdress, (UInt16)(outVal * 1000)))
+            if (!modbus.WriteReg(1, reAdress, (UInt16)Math.Round(outVal * 1000)))
             {
                 throw new Exception(isChinese?"设置输出值失败！":"Failed to set the output value!");
             }

@@ -49,8 +49,10 @@ namespace ConfigTool.Tests
                 Ui.Ctl<NumericUpDown>(f, "numJitter").Value = 100;
                 Ui.Ctl<ComboBox>(f, "cboPower").SelectedIndex = 0;
                 Ui.Ctl<TextBox>(f, "txtRangeH").Text = "50.5";
+                // 8.03 is written as 8030, and the upper alarm that follows it (8.28) as 8280.
+                Ui.Ctl<TextBox>(f, "txtOutH").Text = "8.03";
                 Assert.Equal("提示|设置参数成功！", Ui.Box(() => Ui.Call(f, "btnSetPara_Click")));
-                Assert.Equal(new ushort[] { 1, 0, 100, 0, 10, 2, 15, 80, 0, 0, 0, 50500, 0, 1, 0xFFCE, 10000, 0xFF9C, 10250 }, dev.Regs(1, 100, 18));
+                Assert.Equal(new ushort[] { 1, 0, 100, 0, 10, 2, 15, 80, 0, 0, 0, 50500, 0, 1, 0xFFCE, 8030, 0xFF9C, 8280 }, dev.Regs(1, 100, 18));
 
                 Ui.Call(f, "btnStart_Click");
                 Ui.Until(() => Ui.Ctl<TextBox>(f, "txtOutVal").Text == "123.456");

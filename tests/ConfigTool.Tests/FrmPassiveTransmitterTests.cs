@@ -88,9 +88,9 @@ namespace ConfigTool.Tests
                 Assert.Equal(new ushort[] { 15, 7, 3, 0 }, r.Take(4));
                 Assert.Equal(new float[] { 0, 1000, 2, 0.25f, 0.5f, -1 }, new[] { 4, 6, 8, 10, 12, 14 }.Select(i => F(r, i)));
 
-                Type(f, "txtOut1RangeLo txtOut1RangeHi txtOut1AlmD txtOut1AlmU txtOut1AlmS txtOut1AlmB", "4.35 19.6 3.9 20.5 -2 22");
+                Type(f, "txtOut1RangeLo txtOut1RangeHi txtOut1AlmD txtOut1AlmU txtOut1AlmS txtOut1AlmB", "4.02 19.6 3.9 20.5 -2 22");
                 Assert.Empty(Ui.Boxes(() => Ui.Call(f, "btnOut1Set_Click")));
-                Assert.Equal(new ushort[] { 0, 0, 4350, 19600, 3900, 20500, 0xF830, 22000 }, dev.Regs(1, 0x218, 8));
+                Assert.Equal(new ushort[] { 0, 0, 4020, 19600, 3900, 20500, 0xF830, 22000 }, dev.Regs(1, 0x218, 8));
             }
         }
 
@@ -131,9 +131,9 @@ namespace ConfigTool.Tests
                 Assert.Equal(20000, dev.Reg(1, 6));
 
                 dev.Set(1, "0x3000=0");
-                Ui.Ctl<TextBox>(f, "txtOutxCorrVal").Text = "12.5";
+                Ui.Ctl<TextBox>(f, "txtOutxCorrVal").Text = "8.03";
                 Assert.Empty(Ui.Boxes(() => Ui.Call(f, "btnOutxCorrTest_Click")));
-                Assert.Equal(new ushort[] { 0x5AA5, 12500 }, new[] { dev.Reg(1, 0x3000), dev.Reg(1, 6) });
+                Assert.Equal(new ushort[] { 0x5AA5, 8030 }, new[] { dev.Reg(1, 0x3000), dev.Reg(1, 6) });
 
                 Assert.Empty(Ui.Boxes(() => Ui.Call(f, "btnOutxCorrReturn_Click")));
                 Assert.Equal(0, dev.Reg(1, 0x3000));
