@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 using 配置软件.DataAcquisition;
@@ -19,11 +18,6 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static bool Red(Form f, string label)
-        {
-            return Ui.Ctl<Label>(f, label).ForeColor == Color.Red;
-        }
-
         private static void Click(Form f, string handler, string button)
         {
             Ui.Call(f, handler, Ui.Ctl<Button>(f, button), EventArgs.Empty);
@@ -36,13 +30,13 @@ namespace ConfigTool.Tests
             using (var f = new DataForm<Frm390X>(dev, 7, "3904IC", false))
             {
                 Assert.Equal(30, Ui.Ctl<NumericUpDown>(f.Form, "numTime").Value);
-                Assert.Equal(new[] { true, false, true, false }, new[] { Red(f.Form, "lblOn0"), Red(f.Form, "lblOn1"), Red(f.Form, "lblSafe1"), Red(f.Form, "lblSafe0") });
+                Assert.Equal(new[] { true, false, true, false }, new[] { Ui.Red(f.Form, "lblOn0"), Ui.Red(f.Form, "lblOn1"), Ui.Red(f.Form, "lblSafe1"), Ui.Red(f.Form, "lblSafe0") });
                 Assert.Equal(0, Ui.Ctl<ComboBox>(f.Form, "cboInputType").SelectedIndex);
                 Assert.Equal(0, Ui.Ctl<ComboBox>(f.Form, "cboOutputType").SelectedIndex);
                 DataGridView count = Ui.Ctl<DataGridView>(f.Form, "dgvCount");
                 Ui.Until(() => "20".Equals(count.Rows[1].Cells[2].Value));
                 Assert.Equal("0014", count.Rows[1].Cells[3].Value);
-                Assert.Equal(new[] { true, false, true, false }, new[] { Red(f.Form, "lblDi0"), Red(f.Form, "lblDi1"), Red(f.Form, "lblDo1"), Red(f.Form, "lblDo0") });
+                Assert.Equal(new[] { true, false, true, false }, new[] { Ui.Red(f.Form, "lblDi0"), Ui.Red(f.Form, "lblDi1"), Ui.Red(f.Form, "lblDo1"), Ui.Red(f.Form, "lblDo0") });
 
                 Click(f.Form, "btnDo_Click", "btnDo0");
                 Assert.Equal(new[] { true, true }, dev.Coils(7, 32, 2));

@@ -16,16 +16,6 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static string Value(Form f, int row)
-        {
-            return Convert.ToString(Ui.Ctl<DataGridView>(f, "dgvEnable").Rows[row].Cells["ChannelValue"].Value);
-        }
-
-        private static string Dec(Form f, int row)
-        {
-            return Convert.ToString(Ui.Ctl<DataGridView>(f, "dgvData").Rows[row].Cells["DecValue"].Value);
-        }
-
         [Fact]
         public void ShowsChannelsAndWritesRangeLimitsAndEnable()
         {
@@ -33,14 +23,14 @@ namespace ConfigTool.Tests
             {
                 using (var f = new DataForm<Frm4015>(dev, 1, "4015", chinese: false))
                 {
-                    Ui.Until(() => Value(f.Form, 0) == "325.0℃");
-                    Assert.Equal("-200.0℃", Value(f.Form, 1));
-                    Assert.Equal("150.0℃", Value(f.Form, 2));
-                    Assert.Equal("Disconnection", Value(f.Form, 3));
-                    Assert.Equal("5000.0Ω", Value(f.Form, 4));
-                    Assert.Equal("500.00Ω", Value(f.Form, 5));
-                    Assert.Equal("-5", Dec(f.Form, 6));
-                    Assert.Equal("1234", Dec(f.Form, 12));
+                    Ui.Until(() => Ui.Cell(f.Form, "dgvEnable", 0, "ChannelValue") == "325.0℃");
+                    Assert.Equal("-200.0℃", Ui.Cell(f.Form, "dgvEnable", 1, "ChannelValue"));
+                    Assert.Equal("150.0℃", Ui.Cell(f.Form, "dgvEnable", 2, "ChannelValue"));
+                    Assert.Equal("Disconnection", Ui.Cell(f.Form, "dgvEnable", 3, "ChannelValue"));
+                    Assert.Equal("5000.0Ω", Ui.Cell(f.Form, "dgvEnable", 4, "ChannelValue"));
+                    Assert.Equal("500.00Ω", Ui.Cell(f.Form, "dgvEnable", 5, "ChannelValue"));
+                    Assert.Equal("-5", Ui.Cell(f.Form, "dgvData", 6, "DecValue"));
+                    Assert.Equal("1234", Ui.Cell(f.Form, "dgvData", 12, "DecValue"));
                     Assert.Equal("-100", Ui.Ctl<TextBox>(f.Form, "txtRangeLo").Text);
                     Assert.Equal("1000", Ui.Ctl<TextBox>(f.Form, "txtRangeHi").Text);
 
@@ -55,12 +45,12 @@ namespace ConfigTool.Tests
                     Ui.Ctl<DataGridView>(f.Form, "dgvEnable").Rows[1].Cells["ChannelEnable"].Value = false;
                     Assert.Equal("Prompt|Setting channel enabled successfully!", Ui.Box(() => Ui.Call(f.Form, "btnSetEnable_Click")));
                     Assert.Equal(0x3D, dev.Reg(1, 220));
-                    Ui.Until(() => Value(f.Form, 1) == "Disabled");
-                    Assert.Equal("65535", Dec(f.Form, 2));
+                    Ui.Until(() => Ui.Cell(f.Form, "dgvEnable", 1, "ChannelValue") == "Disabled");
+                    Assert.Equal("65535", Ui.Cell(f.Form, "dgvData", 2, "DecValue"));
                 }
                 // The 4015S opens the same form under its own model string.
                 using (var s = new DataForm<Frm4015S>(dev, 1, "4015S", chinese: false))
-                    Ui.Until(() => Value(s.Form, 0) == "325.0℃");
+                    Ui.Until(() => Ui.Cell(s.Form, "dgvEnable", 0, "ChannelValue") == "325.0℃");
             }
         }
 

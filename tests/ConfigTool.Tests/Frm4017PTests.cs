@@ -17,32 +17,22 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static string Value(Form f, int row)
-        {
-            return Convert.ToString(Ui.Ctl<DataGridView>(f, "dgvEnable").Rows[row].Cells["ChannelValue"].Value);
-        }
-
-        private static string Dec(Form f, int row)
-        {
-            return Convert.ToString(Ui.Ctl<DataGridView>(f, "dgvData").Rows[row].Cells["DecValue"].Value);
-        }
-
         [Fact]
         public void ShowsChannelsAndWritesRangeLimitsEnableAndRate()
         {
             using (var dev = new Device(Spec))
             using (var f = new DataForm<Frm4017P>(dev, 1, "4017P", chinese: false))
             {
-                Ui.Until(() => Value(f.Form, 0) == "12.000mA");
-                Assert.Equal("10.000V", Value(f.Form, 1));
-                Assert.Equal("-5.000V", Value(f.Form, 2));
-                Assert.Equal("0.0000V", Value(f.Form, 3));
-                Assert.Equal("500.00mV", Value(f.Form, 4));
-                Assert.Equal("-150.00mV", Value(f.Form, 5));
-                Assert.Equal("20.000mA", Value(f.Form, 6));
-                Assert.Equal("Disabled", Value(f.Form, 7));
-                Assert.Equal("-2", Dec(f.Form, 9));
-                Assert.Equal("2500", Dec(f.Form, 17));
+                Ui.Until(() => Ui.Cell(f.Form, "dgvEnable", 0, "ChannelValue") == "12.000mA");
+                Assert.Equal("10.000V", Ui.Cell(f.Form, "dgvEnable", 1, "ChannelValue"));
+                Assert.Equal("-5.000V", Ui.Cell(f.Form, "dgvEnable", 2, "ChannelValue"));
+                Assert.Equal("0.0000V", Ui.Cell(f.Form, "dgvEnable", 3, "ChannelValue"));
+                Assert.Equal("500.00mV", Ui.Cell(f.Form, "dgvEnable", 4, "ChannelValue"));
+                Assert.Equal("-150.00mV", Ui.Cell(f.Form, "dgvEnable", 5, "ChannelValue"));
+                Assert.Equal("20.000mA", Ui.Cell(f.Form, "dgvEnable", 6, "ChannelValue"));
+                Assert.Equal("Disabled", Ui.Cell(f.Form, "dgvEnable", 7, "ChannelValue"));
+                Assert.Equal("-2", Ui.Cell(f.Form, "dgvData", 9, "DecValue"));
+                Assert.Equal("2500", Ui.Cell(f.Form, "dgvData", 17, "DecValue"));
                 Assert.Equal("-100", Ui.Ctl<TextBox>(f.Form, "txtRangeLo").Text);
                 Assert.Equal("1000", Ui.Ctl<TextBox>(f.Form, "txtRangeHi").Text);
                 var rate = Ui.Ctl<ComboBox>(f.Form, "cboRate");
@@ -60,8 +50,8 @@ namespace ConfigTool.Tests
                 Ui.Ctl<DataGridView>(f.Form, "dgvEnable").Rows[7].Cells["ChannelEnable"].Value = true;
                 Assert.Equal("Prompt|Setting channel enabled successfully!", Ui.Box(() => Ui.Call(f.Form, "btnSetEnable_Click")));
                 Assert.Equal(0xFF, dev.Reg(1, 220));
-                Ui.Until(() => Value(f.Form, 7) == "4.000mA");
-                Assert.Equal("0.000mA", Value(f.Form, 3));
+                Ui.Until(() => Ui.Cell(f.Form, "dgvEnable", 7, "ChannelValue") == "4.000mA");
+                Assert.Equal("0.000mA", Ui.Cell(f.Form, "dgvEnable", 3, "ChannelValue"));
                 rate.SelectedIndex = 0;
                 Assert.Equal("Prompt|Setting the sample rate is successful!", Ui.Box(() => Ui.Call(f.Form, "btnRate_Click")));
                 Assert.Equal(0, dev.Reg(1, 221));

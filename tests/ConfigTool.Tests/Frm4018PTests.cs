@@ -18,32 +18,22 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static string Value(Form f, int row)
-        {
-            return Convert.ToString(Ui.Ctl<DataGridView>(f, "dgvEnable").Rows[row].Cells["ChannelValue"].Value);
-        }
-
-        private static string Dec(Form f, int row)
-        {
-            return Convert.ToString(Ui.Ctl<DataGridView>(f, "dgvData").Rows[row].Cells["DecValue"].Value);
-        }
-
         [Fact]
         public void ShowsChannelsAndColdEndAndWritesRangeLimitsEnableAndRate()
         {
             using (var dev = new Device(Spec))
             using (var f = new DataForm<Frm4018P>(dev, 1, "4018P", chinese: false))
             {
-                Ui.Until(() => Value(f.Form, 0) == "15.000mV");
-                Assert.Equal("-50.000mV", Value(f.Form, 1));
-                Assert.Equal("0.00mV", Value(f.Form, 2));
-                Assert.Equal("500.00mV", Value(f.Form, 3));
-                Assert.Equal("-1.0000V", Value(f.Form, 4));
-                Assert.Equal("Disconnection", Value(f.Form, 5));
-                Assert.Equal("20.000mA", Value(f.Form, 6));
-                Assert.Equal("1350.0℃", Value(f.Form, 7));
-                Assert.Equal("-10", Dec(f.Form, 8));
-                Assert.Equal("4321", Dec(f.Form, 16));
+                Ui.Until(() => Ui.Cell(f.Form, "dgvEnable", 0, "ChannelValue") == "15.000mV");
+                Assert.Equal("-50.000mV", Ui.Cell(f.Form, "dgvEnable", 1, "ChannelValue"));
+                Assert.Equal("0.00mV", Ui.Cell(f.Form, "dgvEnable", 2, "ChannelValue"));
+                Assert.Equal("500.00mV", Ui.Cell(f.Form, "dgvEnable", 3, "ChannelValue"));
+                Assert.Equal("-1.0000V", Ui.Cell(f.Form, "dgvEnable", 4, "ChannelValue"));
+                Assert.Equal("Disconnection", Ui.Cell(f.Form, "dgvEnable", 5, "ChannelValue"));
+                Assert.Equal("20.000mA", Ui.Cell(f.Form, "dgvEnable", 6, "ChannelValue"));
+                Assert.Equal("1350.0℃", Ui.Cell(f.Form, "dgvEnable", 7, "ChannelValue"));
+                Assert.Equal("-10", Ui.Cell(f.Form, "dgvData", 8, "DecValue"));
+                Assert.Equal("4321", Ui.Cell(f.Form, "dgvData", 16, "DecValue"));
                 Ui.Until(() => Ui.Ctl<TextBox>(f.Form, "txtColdValue").Text == "25.0");
                 Assert.Equal("-100", Ui.Ctl<TextBox>(f.Form, "txtRangeLo").Text);
                 Assert.Equal("1000", Ui.Ctl<TextBox>(f.Form, "txtRangeHi").Text);
@@ -62,8 +52,8 @@ namespace ConfigTool.Tests
                 Ui.Ctl<DataGridView>(f.Form, "dgvEnable").Rows[0].Cells["ChannelEnable"].Value = false;
                 Assert.Equal("Prompt|Setting channel enabled successfully!", Ui.Box(() => Ui.Call(f.Form, "btnSetEnable_Click")));
                 Assert.Equal(0xFE, dev.Reg(1, 220));
-                Ui.Until(() => Value(f.Form, 0) == "Disabled");
-                Assert.Equal("550.0℃", Value(f.Form, 2));
+                Ui.Until(() => Ui.Cell(f.Form, "dgvEnable", 0, "ChannelValue") == "Disabled");
+                Assert.Equal("550.0℃", Ui.Cell(f.Form, "dgvEnable", 2, "ChannelValue"));
                 rate.SelectedIndex = 1;
                 Assert.Equal("Prompt|Setting the sample rate is successful!", Ui.Box(() => Ui.Call(f.Form, "btnRate_Click")));
                 Assert.Equal(1, dev.Reg(1, 221));

@@ -17,20 +17,15 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static string Dec(Form f, int row)
-        {
-            return Convert.ToString(Ui.Ctl<DataGridView>(f, "dgvData").Rows[row].Cells["DecValue"].Value);
-        }
-
         [Fact]
         public void ShowsOutputsAndWritesRangeValuesTimeoutAndOutput()
         {
             using (var dev = new Device(Spec))
             using (var f = new DataForm<Frm4024>(dev, 1, "4024", chinese: false))
             {
-                Ui.Until(() => Dec(f.Form, 0) == "100");
-                Assert.Equal("300", Dec(f.Form, 2));
-                Assert.Equal("0FFF", Ui.Ctl<DataGridView>(f.Form, "dgvData").Rows[3].Cells["HexValue"].Value);
+                Ui.Until(() => Ui.Cell(f.Form, "dgvData", 0, "DecValue") == "100");
+                Assert.Equal("300", Ui.Cell(f.Form, "dgvData", 2, "DecValue"));
+                Assert.Equal("0FFF", Ui.Cell(f.Form, "dgvData", 3, "HexValue"));
                 Assert.Equal("4mA", Ui.Ctl<Label>(f.Form, "lblMin").Text);
                 Assert.Equal(12.002m, Math.Round(Ui.Ctl<NumericUpDown>(f.Form, "numPowerOn").Value, 3));
                 Assert.Equal(8.001m, Math.Round(Ui.Ctl<NumericUpDown>(f.Form, "numSafe").Value, 3));
@@ -56,7 +51,7 @@ namespace ConfigTool.Tests
                 Ui.Ctl<TrackBar>(f.Form, "tbOut").Value = 1000;
                 Ui.Call(f.Form, "btnOut_Click");
                 Assert.Equal(1000, dev.Reg(1, 1));
-                Ui.Until(() => Dec(f.Form, 1) == "1000");
+                Ui.Until(() => Ui.Cell(f.Form, "dgvData", 1, "DecValue") == "1000");
             }
         }
 

@@ -1,6 +1,4 @@
 using System;
-using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using 配置软件.DataAcquisition;
@@ -23,16 +21,6 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static bool[] Lamps(Form f, string prefix)
-        {
-            return Enumerable.Range(0, 8).Select(i => Ui.Ctl<Label>(f, prefix + i).ForeColor == Color.Red).ToArray();
-        }
-
-        private static int[] Combos(Form f, string prefix)
-        {
-            return Enumerable.Range(0, 8).Select(i => Ui.Ctl<ComboBox>(f, prefix + i).SelectedIndex).ToArray();
-        }
-
         [Fact]
         public void ShowsCountersAndLampsAndWritesModesCountsTimeoutMasksAndOutputs()
         {
@@ -44,11 +32,11 @@ namespace ConfigTool.Tests
                 Ui.Until(() => (string)grid.Rows[1].Cells["DecValue"].Value == "255");
                 Assert.Equal("00FF", grid.Rows[1].Cells["HexValue"].Value);
                 Assert.Equal("10", grid.Rows[0].Cells["DecValue"].Value);
-                Assert.Equal(new[] { true, false, false, false, false, false, false, true }, Lamps(form, "lblDi"));
-                Assert.Equal(new[] { false, true, false, false, false, false, false, false }, Lamps(form, "lblDo"));
+                Assert.Equal(new[] { true, false, false, false, false, false, false, true }, Ui.Lamps(form, "lblDi"));
+                Assert.Equal(new[] { false, true, false, false, false, false, false, false }, Ui.Lamps(form, "lblDo"));
                 Assert.Equal(30, Ui.Ctl<NumericUpDown>(form, "numTime").Value);
-                Assert.Equal(new[] { 1, 0, 0, 0, 0, 0, 0, 1 }, Combos(form, "cboPowerOn"));
-                Assert.Equal(new[] { 0, 1, 0, 0, 0, 0, 0, 0 }, Combos(form, "cboSafe"));
+                Assert.Equal(new[] { 1, 0, 0, 0, 0, 0, 0, 1 }, Ui.Combos(form, "cboPowerOn"));
+                Assert.Equal(new[] { 0, 1, 0, 0, 0, 0, 0, 0 }, Ui.Combos(form, "cboSafe"));
                 Assert.Equal(0, Ui.Ctl<ComboBox>(form, "cboType").SelectedIndex);
                 Assert.Equal(500, Ui.Ctl<NumericUpDown>(form, "numCount").Value);
 

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -22,11 +21,6 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static int[] Combos(Form f, string prefix)
-        {
-            return Enumerable.Range(0, 8).Select(i => Ui.Ctl<ComboBox>(f, prefix + i).SelectedIndex).ToArray();
-        }
-
         [Fact]
         public void ShowsOutputsAndWritesTimeoutMasksAndOutputs()
         {
@@ -37,10 +31,10 @@ namespace ConfigTool.Tests
                 var grid = Ui.Ctl<DataGridView>(form, "dgvData");
                 Ui.Until(() => Equals(grid.Rows[7].Cells["DecValue"].Value, 1));
                 Assert.Equal(new object[] { 1, 0, 0, 0, 0, 0, 0, 1 }, Enumerable.Range(0, 8).Select(i => grid.Rows[i].Cells["DecValue"].Value));
-                Assert.Equal(new[] { true, false, false, false, false, false, false, true }, Enumerable.Range(0, 8).Select(i => Ui.Ctl<Label>(form, "lblDo" + i).ForeColor == Color.Red));
+                Assert.Equal(new[] { true, false, false, false, false, false, false, true }, Ui.Lamps(form, "lblDo"));
                 Assert.Equal(30, Ui.Ctl<NumericUpDown>(form, "numTime").Value);
-                Assert.Equal(new[] { 1, 0, 1, 0, 0, 0, 0, 0 }, Combos(form, "cboPowerOn"));
-                Assert.Equal(new[] { 0, 0, 0, 0, 0, 0, 0, 1 }, Combos(form, "cboSafe"));
+                Assert.Equal(new[] { 1, 0, 1, 0, 0, 0, 0, 0 }, Ui.Combos(form, "cboPowerOn"));
+                Assert.Equal(new[] { 0, 0, 0, 0, 0, 0, 0, 1 }, Ui.Combos(form, "cboSafe"));
 
                 Ui.Ctl<NumericUpDown>(form, "numTime").Value = 120;
                 Assert.Equal("Prompt|Setting the communication timeout value succeeded!", Ui.Box(() => Ui.Call(form, "btnSetTime_Click")));

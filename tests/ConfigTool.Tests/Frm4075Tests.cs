@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 using 配置软件.DataAcquisition;
@@ -24,11 +23,6 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static bool On(Form f, string lamp)
-        {
-            return Ui.Ctl<Label>(f, lamp).ForeColor == Color.Red;
-        }
-
         [Fact]
         public void ShowsInputsOutputsAndChannelsAndWritesEverySetting()
         {
@@ -42,7 +36,7 @@ namespace ConfigTool.Tests
                 Assert.Equal("4.000mA", Ui.Cell(form, "dgvEnable", 3, "ChannelValue"));
                 Assert.Equal("-5", Ui.Cell(form, "dgvData", 4, "DecValue"));
                 Assert.Equal("1234", Ui.Cell(form, "dgvData", 8, "DecValue"));
-                Assert.Equal(new[] { true, false, true, false, false, true }, new[] { On(form, "lblDi0"), On(form, "lblDi1"), On(form, "lblDi2"), On(form, "lblDo0"), On(form, "lblDo2"), On(form, "lblDo1") });
+                Assert.Equal(new[] { true, false, true, false, false, true }, new[] { Ui.Red(form, "lblDi0"), Ui.Red(form, "lblDi1"), Ui.Red(form, "lblDi2"), Ui.Red(form, "lblDo0"), Ui.Red(form, "lblDo2"), Ui.Red(form, "lblDo1") });
                 Assert.Equal("-100 1000 100 900 20", string.Join(" ", new[] { "txtRangeLo", "txtRangeHi", "txtAlarmDown", "txtAlarmUp", "txtDifference" }.Select(n => Ui.Ctl<TextBox>(form, n).Text)));
                 Assert.True(Ui.Ctl<CheckBox>(form, "ckAnalogUp0").Checked && Ui.Ctl<CheckBox>(form, "ckAnalogDown1").Checked && !Ui.Ctl<CheckBox>(form, "ckAnalogDown0").Checked);
                 Assert.Equal(new[] { 1, 0, 1, 0, 0, 1, 0, 1 }, new[] { "PowerOn0", "PowerOn1", "PowerOn2", "PowerOn3", "Safe0", "Safe1", "Safe2", "Safe3" }.Select(n => Ui.Ctl<ComboBox>(form, "cbo" + n).SelectedIndex));

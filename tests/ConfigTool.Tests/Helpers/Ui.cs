@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -83,6 +84,24 @@ namespace ConfigTool.Tests
         public static string Cell(Control form, string grid, int row, string column)
         {
             return Ctl<DataGridView>(form, grid).Rows[row].Cells[column].Value?.ToString();
+        }
+
+        /// <summary>Whether a lamp label is lit (red).</summary>
+        public static bool Red(Control form, string label)
+        {
+            return Ctl<Label>(form, label).ForeColor == Color.Red;
+        }
+
+        /// <summary>Whether each of the eight lamps named prefix0..prefix7 is lit.</summary>
+        public static bool[] Lamps(Control form, string prefix)
+        {
+            return Enumerable.Range(0, 8).Select(i => Red(form, prefix + i)).ToArray();
+        }
+
+        /// <summary>Selected indexes of the eight combos named prefix0..prefix7.</summary>
+        public static int[] Combos(Control form, string prefix)
+        {
+            return Enumerable.Range(0, 8).Select(i => Ctl<ComboBox>(form, prefix + i).SelectedIndex).ToArray();
         }
 
         /// <summary>Runs the message loop for ms milliseconds (timers tick, boxes close).</summary>
