@@ -41,7 +41,7 @@ namespace ConfigTool.Tests
         }
 
         [Fact]
-        public void EmptyLimitOrVoltageRangeOnACurrentModelIsRefusedAndNothingIsWritten()
+        public void EmptyLimitOrVoltageRangeOnACurrentModelIsRefusedAndAFailedEnableWriteKeepsPolling()
         {
             using (var dev = new Device("@1 220=1 200=7 100=5,6"))
             using (var f = new DataForm<Frm3001X>(dev, 1, "3001C", false))
@@ -52,6 +52,9 @@ namespace ConfigTool.Tests
                 Ui.Ctl<ComboBox>(f.Form, "cboType").SelectedIndex = 1;
                 Assert.Equal("Error|Voltage input is not supported!", Ui.Box(() => Ui.Call(f.Form, "btnSetType_Click")));
                 Assert.Equal(7, dev.Reg(1, 200));
+                Ui.Set(f.Form, "DevAddr", 9);
+                Assert.Equal("Error|Failed to set channel enable!", Ui.Box(() => Ui.Call(f.Form, "btnSetEnable_Click")));
+                Assert.True(Ui.Get<Timer>(f.Form, "timRead").Enabled);
             }
         }
     }
