@@ -262,9 +262,9 @@ namespace 配置软件.DataAcquisition
             }
             if (ckUnify.Checked)
             {
-                // The unified write sends 8 registers starting at 100, which is four lo/hi pairs.
-                var buf = new ushort[8];
-                for (var i = 0; i < 4; i++)
+                // The unified write sends 4 registers starting at 100, which is two lo/hi pairs.
+                var buf = new ushort[4];
+                for (var i = 0; i < 2; i++)
                 {
                     // Each pair in the block is laid out as lower limit then upper limit, matching
                     // the per-channel write at 100 + channel*2.

@@ -43,6 +43,20 @@ namespace ConfigTool.Tests
         }
 
         [Fact]
+        public void UnifiedLimitsAreWrittenToTheTwoChannelsOnly()
+        {
+            using (var dev = new Device(Regs + " 104=9,9,9,9"))
+            using (var f = new DataForm<Frm3002X>(dev, 1, "3002S", false))
+            {
+                Ui.Ctl<CheckBox>(f.Form, "ckUnify").Checked = true;
+                Ui.Ctl<TextBox>(f.Form, "txtRangeLo").Text = "-200";
+                Ui.Ctl<TextBox>(f.Form, "txtRangeHi").Text = "3000";
+                Assert.Equal("Prompt|Unified set the upper and lower limits of project values successfully!", Ui.Box(() => Ui.Call(f.Form, "btnSetRange_Click")));
+                Assert.Equal(new ushort[] { 65336, 3000, 65336, 3000, 9, 9, 9, 9 }, dev.Regs(1, 100, 8));
+            }
+        }
+
+        [Fact]
         public void NoRangeSelectedIsRefusedAndNothingIsWritten()
         {
             using (var dev = new Device(Regs))
