@@ -444,8 +444,7 @@ namespace 配置软件.DataAcquisition
                 return;
             }
 
-            // If no range is selected, neither branch runs, and the raw typed numbers are cast
-            // straight to ushort.
+            // If no range is selected, an error is shown and nothing is written.
             if (cboType.SelectedIndex == 0)
             {
                 // Rounds to a code first, then writes the value that code represents back into the
@@ -470,6 +469,11 @@ namespace 配置软件.DataAcquisition
                 if (safe > 4095) safe = 4095;
                 if (safe < 0) safe = 0;
                 txtSafe.Text = (safe / 4095 * 16 + 4).ToString("f3");
+            }
+            else
+            {
+                MsgBoxHelper.Error(_isChinese ? "请选择正确的量程！" : "Please select the correct range!");
+                return;
             }
 
             if (!ckAll.Checked)
@@ -655,9 +659,17 @@ namespace 配置软件.DataAcquisition
                 // The unboxing casts only succeed because btnReadReaders_Click stored ushort
                 // values and set ValueType to ushort. The row-count check above makes the table go
                 // through that read before any write.
-                readers[i * 3 + 0] = (ushort)dgvReader.Rows[i].Cells["ReaderDevAddr"].Value;
-                readers[i * 3 + 1] = (ushort)dgvReader.Rows[i].Cells["ReaderRegNumber"].Value;
-                readers[i * 3 + 2] = (ushort)dgvReader.Rows[i].Cells["ReaderRegAddr"].Value;
+                try
+                {
+                    readers[i * 3 + 0] = (ushort)dgvReader.Rows[i].Cells["ReaderDevAddr"].Value;
+                    readers[i * 3 + 1] = (ushort)dgvReader.Rows[i].Cells["ReaderRegNumber"].Value;
+                    readers[i * 3 + 2] = (ushort)dgvReader.Rows[i].Cells["ReaderRegAddr"].Value;
+                }
+                catch
+                {
+                    MsgBoxHelper.Error(_isChinese ? "输入的值有误！" : "The entered value is incorrect!");
+                    return;
+                }
             }
 
             ushort[] data = new ushort[16];

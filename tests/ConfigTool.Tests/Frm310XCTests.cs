@@ -84,7 +84,7 @@ namespace ConfigTool.Tests
         }
 
         [Fact]
-        public void EmptyLimitIsRefusedAndNothingIsWritten()
+        public void EmptyLimitNoRangeOrAnEmptiedReaderCellIsRefusedAndNothingIsWritten()
         {
             using (var dev = new Device(Regs))
             using (var f = new DataForm<Frm310XC>(dev, 2, "3104C", false))
@@ -92,6 +92,13 @@ namespace ConfigTool.Tests
                 Type(f.Form, "txtRealHi", "");
                 Assert.Equal("Error|Please enter the correct project value upper and lower limits!", Ui.Box(() => Ui.Call(f.Form, "btnSetReal_Click")));
                 Assert.Equal(new ushort[] { 0, 0, 0, 0 }, dev.Regs(2, 100, 4));
+                Ui.Ctl<ComboBox>(f.Form, "cboType").SelectedIndex = -1;
+                Assert.Equal("Error|Please select the correct range!", Ui.Box(() => Ui.Call(f.Form, "btnPowerOn_Click")));
+                Assert.Equal(new ushort[] { 0, 2048 }, dev.Regs(2, 230, 2));
+                Ui.Call(f.Form, "btnReadReaders_Click");
+                Ui.Ctl<DataGridView>(f.Form, "dgvReader").Rows[0].Cells["ReaderDevAddr"].Value = null;
+                Assert.Equal("Error|The entered value is incorrect!", Ui.Box(() => Ui.Call(f.Form, "btnWriteReaders_Click")));
+                Assert.Equal(new ushort[] { 0x0305, 100 }, dev.Regs(2, 600, 2));
             }
         }
     }
