@@ -340,9 +340,10 @@ namespace 配置软件.DataAcquisition
                 txtRealHi.Text = reada[1].ToString();
 
                 txtChxDevAddr.Text = (matchread[0] >> 8).ToString();
-                // The low byte is used directly as the combo index. A type byte of 6 or more would
-                // be outside the six listed items.
-                cboChxRegType.SelectedIndex = (matchread[0] & 0xff);
+                // The low byte is used directly as the combo index. A type byte of 6 or more is
+                // outside the six listed items and leaves no type selected.
+                int chxType = matchread[0] & 0xff;
+                cboChxRegType.SelectedIndex = (chxType < cboChxRegType.Items.Count) ? chxType : -1;
                 txtChxRegAddr.Text = matchread[1].ToString();
             }
         }

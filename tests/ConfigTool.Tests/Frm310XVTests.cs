@@ -78,6 +78,17 @@ namespace ConfigTool.Tests
         }
 
         [Fact]
+        public void ARegisterTypePastTheListLeavesNoTypeSelected()
+        {
+            using (var dev = new Device(Regs + " 616=0x02FF,40"))
+            using (var f = new DataForm<Frm310XV>(dev, 3, "3102V", false))
+            {
+                Assert.Equal(-1, Ui.Ctl<ComboBox>(f.Form, "cboChxRegType").SelectedIndex);
+                Assert.Equal("40", Text(f.Form, "txtChxRegAddr"));
+            }
+        }
+
+        [Fact]
         public void NonNumericPowerOnValueIsRefusedAndNothingIsWritten()
         {
             using (var dev = new Device(Regs))
