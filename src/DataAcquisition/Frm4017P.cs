@@ -456,7 +456,9 @@ namespace 配置软件.DataAcquisition
             }
             if (Modbus.WriteReg(DevAddr, 220, tEnable) == false)
             {
-                MsgBoxHelper.Error(_isChinese ? "设置通道使能失败！" : "Failed to set channel enable!"); return;
+                MsgBoxHelper.Error(_isChinese ? "设置通道使能失败！" : "Failed to set channel enable!");
+                timRead.Enabled = true;
+                return;
             }
             MsgBoxHelper.Show(_isChinese ? "设置通道使能成功！" : "Setting channel enabled successfully!");
             // The local mask is updated only after the device accepts the write, so the display
