@@ -563,6 +563,7 @@ namespace 配置软件.DataAcquisition
 			if(!Modbus.WriteReg(DevAddr,220,rv))
 			{
 				MsgBoxHelper.Error(_isChinese?"设置通道使能失败！":"Failed to set channel enable!");
+				timRead.Enabled=true;
 				return;
 			}
 			MsgBoxHelper.Show(_isChinese?"设置通道使能成功！":"Setting channel enabled successfully!");
