@@ -890,11 +890,19 @@ namespace 配置软件.DataAcquisition
                 return;
             }
             ushort[] iRegs = new ushort[24];
-            for (int i = 0; i < 8; i++)
+            try
             {
-                iRegs[i * 3 + 0] = (ushort)dgvReader.Rows[i].Cells["ReaderDevAddr"].Value;
-                iRegs[i * 3 + 1] = (ushort)dgvReader.Rows[i].Cells["ReaderRegNumber"].Value;
-                iRegs[i * 3 + 2] = (ushort)dgvReader.Rows[i].Cells["ReaderRegAddr"].Value;
+                for (int i = 0; i < 8; i++)
+                {
+                    iRegs[i * 3 + 0] = (ushort)dgvReader.Rows[i].Cells["ReaderDevAddr"].Value;
+                    iRegs[i * 3 + 1] = (ushort)dgvReader.Rows[i].Cells["ReaderRegNumber"].Value;
+                    iRegs[i * 3 + 2] = (ushort)dgvReader.Rows[i].Cells["ReaderRegAddr"].Value;
+                }
+            }
+            catch
+            {
+                MsgBoxHelper.Error(_isChinese ? "输入的值有误！" : "The entered value is incorrect!");
+                return;
             }
             ushort[] regs = new ushort[16];
             for (int i = 0; i < 8; i++)
