@@ -709,7 +709,7 @@ namespace 配置软件.PassiveTransmitter
                 double b = 0 - x0 / x1;
                 if (!mbus.WriteFloat(1, 0x214, new float[] { (float)v, (float)b }))
                 {
-                    throw new Exception(_isChinese ? "校准PN结冷端失败" : "Failed to calibrate the PN junction cold end");
+                    MsgBoxHelper.Error(_isChinese ? "校准PN结冷端失败" : "Failed to calibrate the PN junction cold end");
                 }
             }
             //PT1000
@@ -732,7 +732,7 @@ namespace 配置软件.PassiveTransmitter
                 CalVal = CalVal * PT1000R / corrBuf[0];
                 if (!mbus.WriteReg(1, 0x0210, (ushort)CalVal))
                 {
-                    throw new Exception(_isChinese ? "校准PT1000冷端失败" : "Failed to calibrate the cold end of PT1000");
+                    MsgBoxHelper.Error(_isChinese ? "校准PT1000冷端失败" : "Failed to calibrate the cold end of PT1000");
                 }
             }
             else
