@@ -707,7 +707,7 @@ namespace 调试软件.PassiveTransmitter
             int wrAdress = 0x200;
             if(!saveMode)
             {
-                wrAdress = 0x2000;
+                wrAdress = 0x2100;
             }
             /*获取当前冷端电阻值*/
             rVal = Pt1000T2R(coldVal);
