@@ -376,8 +376,8 @@ namespace 配置软件.DataAcquisition
 
         private void btnSetEnable_Click(object sender, EventArgs e)
         {
-            // Polling is paused during the write. It is resumed, and EnableVal updated, only after
-            // the device accepts the word.
+            // Polling is paused during the write. EnableVal is updated only after the device
+            // accepts the word.
             timRead.Enabled = false;
             ushort val = 0;
             // Bit i of the enable word comes from row i's checkbox. With both channels checked the
@@ -392,6 +392,7 @@ namespace 配置软件.DataAcquisition
             if (!Modbus.WriteReg(DevAddr, 220, val))
             {
                 MsgBoxHelper.Error(_isChinese ? "设置通道使能失败！" : "Failed to set channel enable!");
+                timRead.Enabled = true;
             }
             else
             {

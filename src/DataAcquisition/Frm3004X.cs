@@ -411,8 +411,7 @@ namespace 配置软件.DataAcquisition
         /// <param name="e"></param>
         private void btnSetEnable_Click(object sender, EventArgs e)
         {
-            // Polling is paused during the write. On failure the method returns and polling is not
-            // resumed.
+            // Polling is paused during the write.
             this.timRead.Enabled = false;
             ushort v = 0;
             for (int i = 0; i < dgvEnable.Rows.Count; i++)
@@ -421,7 +420,7 @@ namespace 配置软件.DataAcquisition
                 // decodes from register 220.
                 if ((bool)dgvEnable.Rows[i].Cells["ChannelEnable"].Value) v |= (ushort)(1 << i);
             }
-            if (!Modbus.WriteReg(DevAddr, 220, v)) { MsgBoxHelper.Error(_isChinese ? "设置通道使能失败！" : "Failed to set channel enable!"); return; }
+            if (!Modbus.WriteReg(DevAddr, 220, v)) { MsgBoxHelper.Error(_isChinese ? "设置通道使能失败！" : "Failed to set channel enable!"); this.timRead.Enabled = true; return; }
             else
             {
                 MsgBoxHelper.Show(_isChinese ? "设置通道使能成功！" : "Setting channel enabled successfully!");

@@ -74,11 +74,10 @@ namespace 配置软件.DataAcquisition
                     val = (ushort)(val | ((ushort)(((int)1) << i)));
                 }
             }
-            // The timer is stopped before the write. On failure it is left off, so live polling
-            // stays paused after a failed write.
             if (!this.Modbus.WriteReg(this.DevAddr, 220, val))
             {
                 配置软件.BaseClass.MsgBoxHelper.Error(this._isChinese ? "设置通道使能失败！" : "Failed to set channel enable!");
+                this.timRead.Enabled = true;
             }
             else
             {

@@ -473,6 +473,7 @@ namespace 配置软件.DataAcquisition
             if (Modbus.WriteReg(DevAddr, 220, enableValue) == false)
             {
                 MsgBoxHelper.Error( _isChinese ? "设置通道使能失败！" : "Failed to set channel enable!");
+                timRead.Enabled = true;
             }
             else
             {

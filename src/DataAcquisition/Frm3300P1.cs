@@ -417,7 +417,7 @@ namespace 配置软件.DataAcquisition
 		}
 		/// <summary>
 		/// Builds the enable bitmask from the grid rows, where row i maps to bit i. Polling is
-		/// paused during the write. On failure it stays stopped.
+		/// paused during the write.
 		/// </summary>
 		private void btnSetEnable_Click(object sender, EventArgs e)
 		{
@@ -433,6 +433,7 @@ namespace 配置软件.DataAcquisition
 			if (!this.Modbus.WriteReg(this.DevAddr, 220, num))
 			{
 				MsgBoxHelper.Error(this._isChinese ? "设置通道使能失败！" : "Failed to set channel enable!");
+				this.timRead.Enabled = true;
 			}
 			else
 			{

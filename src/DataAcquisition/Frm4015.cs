@@ -378,11 +378,10 @@ namespace 配置软件.DataAcquisition
                     enableVal |= (ushort)(1 << i);
                 }
             }
-            // If the write fails, the method returns without restarting the timer, so polling
-            // stays paused.
             if (Modbus.WriteReg(DevAddr, 220, enableVal) == false)
             {
                 MsgBoxHelper.Error(_isChinese ? "设置通道使能失败！" : "Failed to set channel enable!");
+                timRead.Enabled = true;
                 return;
             }
             else

@@ -332,8 +332,7 @@ namespace 配置软件.DataAcquisition
 
         private void btnSetEnable_Click(object sender, EventArgs e)
         {
-            // Polling stops while the mask is written so a read does not overlap the write. If the
-            // write fails the method returns with polling still off.
+            // Polling stops while the mask is written so a read does not overlap the write.
             timRead.Enabled = false;
             ushort enableVal = 0;
             // Row i becomes bit i. Every row must hold a bool, or the cast throws.
@@ -346,6 +345,7 @@ namespace 配置软件.DataAcquisition
             if (!Modbus.WriteReg(DevAddr, 220, enableVal))
             {
                 MsgBoxHelper.Error(_isChinese ? "设置通道使能失败！" : "Failed to set channel enable!");
+                timRead.Enabled = true;
                 return;
             }
 

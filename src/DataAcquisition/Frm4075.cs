@@ -499,8 +499,7 @@ namespace 配置软件.DataAcquisition
 
         /// <summary>
         /// Polling is paused while the enable mask is built and written. On a successful write the
-        /// mask is copied into EnableVal so that DisplayData hides or shows channels at once. If
-        /// the write fails, the method returns with the timer still off.
+        /// mask is copied into EnableVal so that DisplayData hides or shows channels at once.
         /// </summary>
         private void btnSetEnable_Click(object sender, EventArgs e)
         {
@@ -518,6 +517,7 @@ namespace 配置软件.DataAcquisition
             if (!Modbus.WriteReg(DevAddr, 220, Data))
             {
                 MsgBoxHelper.Error(_isChinese ? "设置通道使能失败！" : "Failed to set channel enable!");
+                timRead.Enabled = true;
                 return;
             }
             else
