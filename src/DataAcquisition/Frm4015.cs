@@ -259,10 +259,10 @@ namespace 配置软件.DataAcquisition
             if (ckUnify.Checked)
             {
                 // Limits are stored as low/high pairs starting at register 100, two registers per
-                // channel, so channel 2 uses 104 and 105. The unified write covers 8 pairs (16
-                // registers, 100-115), not just six.
-                ushort[] regBuf = new ushort[16];
-                for (int i = 0; i < 8; i++)
+                // channel, so channel 2 uses 104 and 105. The unified write covers the six pairs
+                // (12 registers, 100-111).
+                ushort[] regBuf = new ushort[12];
+                for (int i = 0; i < 6; i++)
                 {
                     // The shorts are cast to ushort to keep the bit pattern, so -1 is written as
                     // 0xFFFF. The reader casts back to short to recover the sign.

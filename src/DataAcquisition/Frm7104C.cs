@@ -735,10 +735,9 @@ namespace 配置软件.DataAcquisition
             }
             else
             {
-                // Eight floats form four low/high pairs, covering channels 0 to 3 starting at
-                // register 100.
-                float[] regs = new float[8];
-                for (int i = 0; i < 4; i++)
+                // One low/high pair of floats per channel, starting at register 100.
+                float[] regs = new float[ChannelNumber * 2];
+                for (int i = 0; i < ChannelNumber; i++)
                 {
                     regs[i * 2] = iLo;
                     regs[i * 2 + 1] = iHi;
