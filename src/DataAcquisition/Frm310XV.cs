@@ -577,6 +577,12 @@ namespace 配置软件.DataAcquisition
                 if (vSafe < 0) vSafe = 0;
                 txtSafe.Text = (vSafe / 4095 * 10).ToString("f3");
             }
+            else
+            {
+                string StrMsg = _isChinese ? "请选择正确的量程！" : "Please select the correct range!";
+                MsgBoxHelper.Error(StrMsg);
+                return;
+            }
 
             if (!ckAll.Checked)
             {

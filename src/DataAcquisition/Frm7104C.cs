@@ -596,8 +596,8 @@ namespace 配置软件.DataAcquisition
 
             // Each value is quantised to a 12-bit code and written back to its box, so the box
             // shows what the device will actually store. For example, 10 mA entered on 0 to 20 mA
-            // becomes code 2048 and is shown as 10.002. If no range is selected, the raw numbers
-            // are cast to ushort unscaled.
+            // becomes code 2048 and is shown as 10.002. If no range is selected, an error is shown
+            // and nothing is written.
             if (cboType.SelectedIndex == 0)
             {
                 iValue = Math.Round(iValue / 20 * 4095); //转换浮点为04格式
@@ -643,6 +643,11 @@ namespace 配置软件.DataAcquisition
                     iSafeValue = 0;
                 }
                 txtSafe.Text = (iSafeValue / 4095.0 * 16 + 4).ToString("f3");
+            }
+            else
+            {
+                MsgBoxHelper.Error(_isChinese ? "请选择正确的量程！" : "Please select the correct range!");
+                return;
             }
             if (!ckAll.Checked)
             {
