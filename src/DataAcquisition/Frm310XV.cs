@@ -748,13 +748,22 @@ namespace 配置软件.DataAcquisition
 
 
             ushort[] temp = new ushort[24];
-            for (int i = 0; i < 8; i++)
+            try
             {
-                // A direct unbox to ushort. The cells are given the UInt16 value type when they
-                // are filled, so edited values are expected to parse to that type.
-                temp[i * 3+0] = (ushort )dgvReader.Rows[i].Cells["ReaderDevAddr"].Value;
-                temp[i * 3+1] = (ushort )dgvReader.Rows[i].Cells["ReaderRegNumber"].Value;
-                temp[i * 3+2] = (ushort )dgvReader.Rows[i].Cells["ReaderRegAddr"].Value;
+                for (int i = 0; i < 8; i++)
+                {
+                    // A direct unbox to ushort. The cells are given the UInt16 value type when they
+                    // are filled, so edited values are expected to parse to that type.
+                    temp[i * 3+0] = (ushort )dgvReader.Rows[i].Cells["ReaderDevAddr"].Value;
+                    temp[i * 3+1] = (ushort )dgvReader.Rows[i].Cells["ReaderRegNumber"].Value;
+                    temp[i * 3+2] = (ushort )dgvReader.Rows[i].Cells["ReaderRegAddr"].Value;
+                }
+            }
+            catch
+            {
+                string StrMsg = _isChinese ? "输入的值有误！" : "The entered value is incorrect!";
+                MsgBoxHelper.Error(StrMsg);
+                return;
             }
 
             ushort[] tempr = new ushort[16];
