@@ -264,9 +264,10 @@ namespace 配置软件.DataAcquisition
             txtRealHi.Text = real[1].ToString();
             // Splits the first channel register into slave address (high byte) and register-type
             // index (low byte). The type index selects an entry in cboChxRegType, which has six
-            // entries.
+            // entries; an index of 6 or more leaves no type selected.
             txtChxDevAddr.Text = (chxReg[0] >> 8).ToString();
-            cboChxRegType.SelectedIndex = chxReg[0] & 0xFF;
+            int chxType = chxReg[0] & 0xFF;
+            cboChxRegType.SelectedIndex = (chxType < cboChxRegType.Items.Count) ? chxType : -1;
             txtChxRegAddr.Text = chxReg[1].ToString();
         }
 

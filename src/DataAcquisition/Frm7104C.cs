@@ -351,8 +351,9 @@ namespace 配置软件.DataAcquisition
             txtRealHi.Text = chVal[1].ToString();  //工程值上限
             txtChxDevAddr.Text = (chInfo[0] >> 8).ToString(); //从站地址
             // The low byte is used as the position in cboChxRegType, so it has to match the order
-            // of the six items added in Load.
-            cboChxRegType.SelectedIndex = chInfo[0] & 0xff;  //寄存器类型
+            // of the six items added in Load. A byte of 6 or more leaves no type selected.
+            int chxType = chInfo[0] & 0xff;
+            cboChxRegType.SelectedIndex = (chxType < cboChxRegType.Items.Count) ? chxType : -1;  //寄存器类型
             txtChxRegAddr.Text = chInfo[1].ToString(); //寄存器地址
         }
 
