@@ -340,9 +340,10 @@ namespace 配置软件.DataAcquisition
                 txtRealHi.Text = reada[1].ToString();
 
                 txtChxDevAddr.Text = (matchread[0] >> 8).ToString();
-                // The low byte is used directly as the combo index. A type byte of 6 or more would
-                // be outside the six listed items.
-                cboChxRegType.SelectedIndex = (matchread[0] & 0xff);
+                // The low byte is used directly as the combo index. A type byte of 6 or more is
+                // outside the six listed items and leaves no type selected.
+                int chxType = matchread[0] & 0xff;
+                cboChxRegType.SelectedIndex = (chxType < cboChxRegType.Items.Count) ? chxType : -1;
                 txtChxRegAddr.Text = matchread[1].ToString();
             }
         }
@@ -576,6 +577,12 @@ namespace 配置软件.DataAcquisition
                 if (vSafe < 0) vSafe = 0;
                 txtSafe.Text = (vSafe / 4095 * 10).ToString("f3");
             }
+            else
+            {
+                string StrMsg = _isChinese ? "请选择正确的量程！" : "Please select the correct range!";
+                MsgBoxHelper.Error(StrMsg);
+                return;
+            }
 
             if (!ckAll.Checked)
             {
@@ -741,13 +748,22 @@ namespace 配置软件.DataAcquisition
 
 
             ushort[] temp = new ushort[24];
-            for (int i = 0; i < 8; i++)
+            try
             {
-                // A direct unbox to ushort. The cells are given the UInt16 value type when they
-                // are filled, so edited values are expected to parse to that type.
-                temp[i * 3+0] = (ushort )dgvReader.Rows[i].Cells["ReaderDevAddr"].Value;
-                temp[i * 3+1] = (ushort )dgvReader.Rows[i].Cells["ReaderRegNumber"].Value;
-                temp[i * 3+2] = (ushort )dgvReader.Rows[i].Cells["ReaderRegAddr"].Value;
+                for (int i = 0; i < 8; i++)
+                {
+                    // A direct unbox to ushort. The cells are given the UInt16 value type when they
+                    // are filled, so edited values are expected to parse to that type.
+                    temp[i * 3+0] = (ushort )dgvReader.Rows[i].Cells["ReaderDevAddr"].Value;
+                    temp[i * 3+1] = (ushort )dgvReader.Rows[i].Cells["ReaderRegNumber"].Value;
+                    temp[i * 3+2] = (ushort )dgvReader.Rows[i].Cells["ReaderRegAddr"].Value;
+                }
+            }
+            catch
+            {
+                string StrMsg = _isChinese ? "输入的值有误！" : "The entered value is incorrect!";
+                MsgBoxHelper.Error(StrMsg);
+                return;
             }
 
             ushort[] tempr = new ushort[16];

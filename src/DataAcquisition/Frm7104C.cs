@@ -351,8 +351,9 @@ namespace 配置软件.DataAcquisition
             txtRealHi.Text = chVal[1].ToString();  //工程值上限
             txtChxDevAddr.Text = (chInfo[0] >> 8).ToString(); //从站地址
             // The low byte is used as the position in cboChxRegType, so it has to match the order
-            // of the six items added in Load.
-            cboChxRegType.SelectedIndex = chInfo[0] & 0xff;  //寄存器类型
+            // of the six items added in Load. A byte of 6 or more leaves no type selected.
+            int chxType = chInfo[0] & 0xff;
+            cboChxRegType.SelectedIndex = (chxType < cboChxRegType.Items.Count) ? chxType : -1;  //寄存器类型
             txtChxRegAddr.Text = chInfo[1].ToString(); //寄存器地址
         }
 
@@ -596,8 +597,8 @@ namespace 配置软件.DataAcquisition
 
             // Each value is quantised to a 12-bit code and written back to its box, so the box
             // shows what the device will actually store. For example, 10 mA entered on 0 to 20 mA
-            // becomes code 2048 and is shown as 10.002. If no range is selected, the raw numbers
-            // are cast to ushort unscaled.
+            // becomes code 2048 and is shown as 10.002. If no range is selected, an error is shown
+            // and nothing is written.
             if (cboType.SelectedIndex == 0)
             {
                 iValue = Math.Round(iValue / 20 * 4095); //转换浮点为04格式
@@ -643,6 +644,11 @@ namespace 配置软件.DataAcquisition
                     iSafeValue = 0;
                 }
                 txtSafe.Text = (iSafeValue / 4095.0 * 16 + 4).ToString("f3");
+            }
+            else
+            {
+                MsgBoxHelper.Error(_isChinese ? "请选择正确的量程！" : "Please select the correct range!");
+                return;
             }
             if (!ckAll.Checked)
             {
@@ -735,10 +741,9 @@ namespace 配置软件.DataAcquisition
             }
             else
             {
-                // Eight floats form four low/high pairs, covering channels 0 to 3 starting at
-                // register 100.
-                float[] regs = new float[8];
-                for (int i = 0; i < 4; i++)
+                // One low/high pair of floats per channel, starting at register 100.
+                float[] regs = new float[ChannelNumber * 2];
+                for (int i = 0; i < ChannelNumber; i++)
                 {
                     regs[i * 2] = iLo;
                     regs[i * 2 + 1] = iHi;
@@ -890,11 +895,19 @@ namespace 配置软件.DataAcquisition
                 return;
             }
             ushort[] iRegs = new ushort[24];
-            for (int i = 0; i < 8; i++)
+            try
             {
-                iRegs[i * 3 + 0] = (ushort)dgvReader.Rows[i].Cells["ReaderDevAddr"].Value;
-                iRegs[i * 3 + 1] = (ushort)dgvReader.Rows[i].Cells["ReaderRegNumber"].Value;
-                iRegs[i * 3 + 2] = (ushort)dgvReader.Rows[i].Cells["ReaderRegAddr"].Value;
+                for (int i = 0; i < 8; i++)
+                {
+                    iRegs[i * 3 + 0] = (ushort)dgvReader.Rows[i].Cells["ReaderDevAddr"].Value;
+                    iRegs[i * 3 + 1] = (ushort)dgvReader.Rows[i].Cells["ReaderRegNumber"].Value;
+                    iRegs[i * 3 + 2] = (ushort)dgvReader.Rows[i].Cells["ReaderRegAddr"].Value;
+                }
+            }
+            catch
+            {
+                MsgBoxHelper.Error(_isChinese ? "输入的值有误！" : "The entered value is incorrect!");
+                return;
             }
             ushort[] regs = new ushort[16];
             for (int i = 0; i < 8; i++)
