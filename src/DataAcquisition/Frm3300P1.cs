@@ -143,16 +143,16 @@ namespace 配置软件.DataAcquisition
 			this.dgvData.Columns[4].HeaderText = (this._isChinese ? "说明" : "Instructions");
 			// Register 220 holds the channel-enable bitmask, and registers 200 and up hold one
 			// range code per channel. Polling starts only if both reads succeed.
-			ushort[] array = this.Modbus.ReadReg(this.DevAddr, 220, 1);
-			if (array == null)
+			ushort[] data = this.Modbus.ReadReg(this.DevAddr, 220, 1);
+			if (data == null)
 			{
 				MsgBoxHelper.Error(this._isChinese ? "获取使能状态失败！" : "Failed to obtain the enable status!");
 			}
 			else
 			{
-				this.EnableVal = (int)array[0];
-				array = this.Modbus.ReadReg(this.DevAddr, 200, 4);
-				if (array == null)
+				this.EnableVal = data[0];
+				data = this.Modbus.ReadReg(this.DevAddr, 200, 4);
+				if (data == null)
 				{
 					MsgBoxHelper.Error(this._isChinese ? "获取通道量程失败！" : "Failed to obtain channel range!");
 				}
@@ -161,14 +161,14 @@ namespace 配置软件.DataAcquisition
 					// The channel count comes from characters 2 and 3 of the window title ("01",
 					// "02" or "04"). Any other value leaves Channel at 0, so no grid rows are
 					// built and the per-channel loops do nothing.
-					string text = base.Text.Substring(2, 2);
-					if (text != null)
+					string channelText = this.Text.Substring(2, 2);
+					if (channelText != null)
 					{
-						if (!(text == "01"))
+						if (!(channelText == "01"))
 						{
-							if (!(text == "02"))
+							if (!(channelText == "02"))
 							{
-								if (text == "04")
+								if (channelText == "04")
 								{
 									this.Channel = 4;
 								}
@@ -195,9 +195,9 @@ namespace 配置软件.DataAcquisition
 						{
 							this.dgvEnable.Rows[i].Cells["ChannelEnable"].Value = true;
 						}
-						// array holds four range codes, so this indexing assumes Channel is at
+						// data holds four range codes, so this indexing assumes Channel is at
 						// most 4.
-						this.dgvEnable.Rows[i].Cells["ChannelType"].Value = this.RangeToString((int)array[i]);
+						this.dgvEnable.Rows[i].Cells["ChannelType"].Value = this.RangeToString(data[i]);
 					}
 					// dgvData is laid out in three blocks of Channel rows each: digital values,
 					// then raw values, then engineering values. DisplayData writes to rows i,
@@ -244,8 +244,8 @@ namespace 配置软件.DataAcquisition
 			}
 			else
 			{
-				int num = this.IndexToRange(this.cboType.SelectedIndex);
-				if (num < 0)
+				int range = this.IndexToRange(this.cboType.SelectedIndex);
+				if (range < 0)
 				{
 					MsgBoxHelper.Error(this._isChinese ? "请选择正确的量程" : "Please select the correct range");
 				}
@@ -253,12 +253,12 @@ namespace 配置软件.DataAcquisition
 				{
 					// Unified mode writes the same code to Channel consecutive registers from 200
 					// in a single write.
-					ushort[] array = new ushort[this.Channel];
+					ushort[] buffer = new ushort[this.Channel];
 					for (int i = 0; i < this.Channel; i++)
 					{
-						array[i] = (ushort)num;
+						buffer[i] = (ushort)range;
 					}
-					if (!this.Modbus.WriteReg(this.DevAddr, 200, array))
+					if (!this.Modbus.WriteReg(this.DevAddr, 200, buffer))
 					{
 						MsgBoxHelper.Error(this._isChinese ? "统一设置量程失败！" : "Unified range setup failed!");
 					}
@@ -266,22 +266,22 @@ namespace 配置软件.DataAcquisition
 					{
 						for (int j = 0; j < this.Channel; j++)
 						{
-							this.dgvEnable.Rows[j].Cells["ChannelType"].Value = this.RangeToString((int)array[j]);
+							this.dgvEnable.Rows[j].Cells["ChannelType"].Value = this.RangeToString(buffer[j]);
 						}
 						MsgBoxHelper.Show(this._isChinese ? "统一设置量程成功！" : "Unified range setting success!");
 					}
 				}
 				else
 				{
-					ushort[] array2 = new ushort[1];
-					array2[0] = (ushort)num;
-					if (!this.Modbus.WriteReg(this.DevAddr, 200 + this.cboChannel.SelectedIndex, array2))
+					ushort[] buffer = new ushort[1];
+					buffer[0] = (ushort)range;
+					if (!this.Modbus.WriteReg(this.DevAddr, 200 + this.cboChannel.SelectedIndex, buffer))
 					{
 						MsgBoxHelper.Error(this._isChinese ? "设置量程失败！" : "Failed to set the range!");
 					}
 					else
 					{
-						this.dgvEnable.Rows[this.cboChannel.SelectedIndex].Cells["ChannelType"].Value = this.RangeToString((int)array2[0]);
+						this.dgvEnable.Rows[this.cboChannel.SelectedIndex].Cells["ChannelType"].Value = this.RangeToString(buffer[0]);
 						MsgBoxHelper.Show(this._isChinese ? "设置量程成功！" : "Set the range successfully!");
 					}
 				}
@@ -294,12 +294,12 @@ namespace 配置软件.DataAcquisition
 		/// </summary>
 		private void btnSetRange_Click(object sender, EventArgs e)
 		{
-			short num = 0;
-			short num2 = 0;
+			short hi = 0;
+			short lo = 0;
 			try
 			{
-				num = Convert.ToInt16(this.txtRangeHi.Text);
-				num2 = Convert.ToInt16(this.txtRangeLo.Text);
+				hi = Convert.ToInt16(this.txtRangeHi.Text);
+				lo = Convert.ToInt16(this.txtRangeLo.Text);
 			}
 			catch
 			{
@@ -308,15 +308,15 @@ namespace 配置软件.DataAcquisition
 			}
 			if (this.ckUnify.Checked)
 			{
-				ushort[] array = new ushort[this.Channel * 2];
+				ushort[] limits = new ushort[this.Channel * 2];
 				for (int i = 0; i < this.Channel; i++)
 				{
 					// The signed value is stored in its 16-bit two's-complement form, so -200 is
 					// sent as 0xFF38.
-					array[i * 2] = (ushort)num2;
-					array[i * 2 + 1] = (ushort)num;
+					limits[i * 2] = (ushort)lo;
+					limits[i * 2 + 1] = (ushort)hi;
 				}
-				if (!this.Modbus.WriteReg(this.DevAddr, 100, array))
+				if (!this.Modbus.WriteReg(this.DevAddr, 100, limits))
 				{
 					MsgBoxHelper.Error(this._isChinese ? "统一设置工程值上下限失败！" : "Failed to set the upper and lower limits of project values uniformly!");
 				}
@@ -327,10 +327,10 @@ namespace 配置软件.DataAcquisition
 			}
 			else
 			{
-				ushort[] array2 = new ushort[2];
-				array2[0] = (ushort)num2;
-				array2[1] = (ushort)num;
-				if (!this.Modbus.WriteReg(this.DevAddr, 100 + this.cboChannel.SelectedIndex * 2, array2))
+				ushort[] limits = new ushort[2];
+				limits[0] = (ushort)lo;
+				limits[1] = (ushort)hi;
+				if (!this.Modbus.WriteReg(this.DevAddr, 100 + this.cboChannel.SelectedIndex * 2, limits))
 				{
 					MsgBoxHelper.Error(this._isChinese ? "设置工程值上下限失败！" : "Failed to set the upper and lower limits of project values!");
 				}
@@ -368,8 +368,8 @@ namespace 配置软件.DataAcquisition
 			}
 			else
 			{
-				ushort[] array = this.Modbus.ReadReg(this.DevAddr, 200 + this.cboChannel.SelectedIndex, 1);
-				if (array == null)
+				ushort[] data = this.Modbus.ReadReg(this.DevAddr, 200 + this.cboChannel.SelectedIndex, 1);
+				if (data == null)
 				{
 					MsgBoxHelper.Error(this._isChinese ? "读取量程失败！" : "Reading range failed!");
 				}
@@ -377,7 +377,7 @@ namespace 配置软件.DataAcquisition
 				{
 					// An unknown code yields -1, which clears the selection, and the limits are
 					// not read in that case.
-					this.cboType.SelectedIndex = this.RangeToIndex((int)array[0]);
+					this.cboType.SelectedIndex = this.RangeToIndex(data[0]);
 					if (this.cboType.SelectedIndex < 0)
 					{
 						MsgBoxHelper.Error(this._isChinese ? "量程索引超限！" : "Range index out of limit!");
@@ -385,8 +385,8 @@ namespace 配置软件.DataAcquisition
 					}
 					else
 					{
-						array = this.Modbus.ReadReg(this.DevAddr, 100 + this.cboChannel.SelectedIndex * 2, 2);
-						if (array == null)
+						data = this.Modbus.ReadReg(this.DevAddr, 100 + this.cboChannel.SelectedIndex * 2, 2);
+						if (data == null)
 						{
 							MsgBoxHelper.Error(this._isChinese ? "读取上下限失败！" : "Failed to read the upper and lower limits!");
 						}
@@ -394,8 +394,8 @@ namespace 配置软件.DataAcquisition
 						{
 							// The registers are read back as signed, matching how the limits were
 							// written.
-							this.txtRangeLo.Text = ((short)array[0]).ToString();
-							this.txtRangeHi.Text = ((short)array[1]).ToString();
+							this.txtRangeLo.Text = ((short)data[0]).ToString();
+							this.txtRangeHi.Text = ((short)data[1]).ToString();
 						}
 					}
 				}
@@ -422,15 +422,15 @@ namespace 配置软件.DataAcquisition
 		private void btnSetEnable_Click(object sender, EventArgs e)
 		{
 			this.timRead.Enabled = false;
-			ushort num = 0;
+			ushort enableValue = 0;
 			for (int i = 0; i < this.dgvEnable.Rows.Count; i++)
 			{
 				if ((bool)this.dgvEnable.Rows[i].Cells["ChannelEnable"].Value)
 				{
-					num |= (ushort)(1 << i);
+					enableValue |= (ushort)(1 << i);
 				}
 			}
-			if (!this.Modbus.WriteReg(this.DevAddr, 220, num))
+			if (!this.Modbus.WriteReg(this.DevAddr, 220, enableValue))
 			{
 				MsgBoxHelper.Error(this._isChinese ? "设置通道使能失败！" : "Failed to set channel enable!");
 				this.timRead.Enabled = true;
@@ -440,7 +440,7 @@ namespace 配置软件.DataAcquisition
 				MsgBoxHelper.Show(this._isChinese ? "设置通道使能成功！" : "Setting channel enabled successfully!");
 				// Updating EnableVal makes DisplayData reflect the new enables without re-reading
 				// register 220.
-				this.EnableVal = (int)num;
+				this.EnableVal = enableValue;
 				this.timRead.Enabled = true;
 			}
 		}
@@ -474,37 +474,32 @@ namespace 配置软件.DataAcquisition
 						// The range is taken from the text shown in the ChannelType cell, not from
 						// the device. These case labels must match RangeToString exactly, or the
 						// channel shows the range-anomaly text.
-						string text = this.dgvEnable.Rows[i].Cells["ChannelType"].Value.ToString();
-						switch (text)
+						switch (this.dgvEnable.Rows[i].Cells["ChannelType"].Value.ToString())
 						{
 						case "PT100 -200~850℃":
 						{
 							// Scales the 12-bit digital value linearly over the range span: 0
 							// gives -200.0℃, 4095 gives 850.0℃, and 2048 gives 2048/4095*1050-200
 							// = 325.1℃.
-							string value = (regBuf[i] / 4095.0 * 1050.0 - 200.0).ToString("f1") + "℃";
-							this.dgvEnable.Rows[i].Cells["ChannelValue"].Value = value;
+							this.dgvEnable.Rows[i].Cells["ChannelValue"].Value = (regBuf[i] / 4095.0 * 1050.0 - 200.0).ToString("f1") + "℃";
 							break;
 						}
 						case "CU50 -50~150℃":
 						{
 							// CU50 and CU100 share the span -50~150℃, so 2048 gives
 							// 2048/4095*200-50 = 50.0℃.
-							string value = (regBuf[i] / 4095.0 * 200.0 - 50.0).ToString("f1") + "℃";
-							this.dgvEnable.Rows[i].Cells["ChannelValue"].Value = value;
+							this.dgvEnable.Rows[i].Cells["ChannelValue"].Value = (regBuf[i] / 4095.0 * 200.0 - 50.0).ToString("f1") + "℃";
 							break;
 						}
 						case "CU100 -50~150℃":
 						{
-							string value = (regBuf[i] / 4095.0 * 200.0 - 50.0).ToString("f1") + "℃";
-							this.dgvEnable.Rows[i].Cells["ChannelValue"].Value = value;
+							this.dgvEnable.Rows[i].Cells["ChannelValue"].Value = (regBuf[i] / 4095.0 * 200.0 - 50.0).ToString("f1") + "℃";
 							break;
 						}
 						case "R400 0~400Ω":
 						{
 							// 0~400Ω with no offset, so 2048 gives 200.0Ω.
-							string value = (regBuf[i] / 4095.0 * 400.0).ToString("f1") + "Ω";
-							this.dgvEnable.Rows[i].Cells["ChannelValue"].Value = value;
+							this.dgvEnable.Rows[i].Cells["ChannelValue"].Value = (regBuf[i] / 4095.0 * 400.0).ToString("f1") + "Ω";
 							break;
 						}
 						default:
