@@ -225,21 +225,21 @@ namespace 配置软件.DataAcquisition
         {
             if (cboChannel.SelectedIndex < 0) { MsgBoxHelper.Error(_isChinese ? "请选择通道号！" : "Please select Channel number!"); return; }
             // cboType item order must match IndexToRange: 0=4~20mA, 1=0~10V, 2=0~5V, 3=0~20mA.
-            int buf = IndexToRange(cboType.SelectedIndex);
-            if (buf < 0) { MsgBoxHelper.Error(_isChinese ? "请选择正确的量程" : "Please select the correct range"); return; }
+            int range = IndexToRange(cboType.SelectedIndex);
+            if (range < 0) { MsgBoxHelper.Error(_isChinese ? "请选择正确的量程" : "Please select the correct range"); return; }
             // The last character of the form title selects what is allowed: 'C' rejects voltage
             // ranges, 'V' rejects current ranges, 'S' accepts all four, and any other ending
             // rejects the change.
             if (this.Text.Last() == 'C')
             {
-                if (buf == 72 || buf == 73)
+                if (range == 72 || range == 73)
                 {
                     MsgBoxHelper.Error(_isChinese ? "不支持电压型输入！" : "Voltage input is not supported!"); return;
                 }
             }
             else if (this.Text.Last() == 'V')
             {
-                if (buf == 7 || buf == 77)
+                if (range == 7 || range == 77)
                 {
                     MsgBoxHelper.Error(_isChinese ? "不支持电流型输入！" : "Current input is not supported!"); return;
                 }
@@ -250,12 +250,12 @@ namespace 配置软件.DataAcquisition
             }
             if (ckUnify.Checked)
             {
-                ushort[] array = new ushort[4];
+                ushort[] ranges = new ushort[4];
                 for (int i = 0; i < 4; i++)
                 {
-                    array[i] = (ushort)buf;
+                    ranges[i] = (ushort)range;
                 }
-                if (!Modbus.WriteReg(DevAddr, 200, array))
+                if (!Modbus.WriteReg(DevAddr, 200, ranges))
                 {
                     MsgBoxHelper.Error(_isChinese ? "统一设置量程失败！" : "Unified range setup failed!"); return;
                 }
@@ -263,21 +263,21 @@ namespace 配置软件.DataAcquisition
                 {
                     for (int i = 0; i < 4; i++)
                     {
-                        dgvEnable.Rows[i].Cells["ChannelType"].Value = RangeToString(array[i]);
+                        dgvEnable.Rows[i].Cells["ChannelType"].Value = RangeToString(ranges[i]);
                     }
                     MsgBoxHelper.Show(_isChinese ? "统一设置量程成功！" : "Unified range setting success!");
                 }
             }
             else
             {
-                ushort[] array = new ushort[] { (ushort)buf };
-                if (!Modbus.WriteReg(DevAddr, 200 + cboChannel.SelectedIndex, array))
+                ushort[] ranges = new ushort[] { (ushort)range };
+                if (!Modbus.WriteReg(DevAddr, 200 + cboChannel.SelectedIndex, ranges))
                 {
                     MsgBoxHelper.Error(_isChinese ? "设置量程失败！" : "Failed to set the range!"); return;
                 }
                 else
                 {
-                    dgvEnable.Rows[cboChannel.SelectedIndex].Cells["ChannelType"].Value = RangeToString(array[0]);
+                    dgvEnable.Rows[cboChannel.SelectedIndex].Cells["ChannelType"].Value = RangeToString(ranges[0]);
                     MsgBoxHelper.Show(_isChinese ? "设置量程成功！" : "Set the range successfully!");
                 }
             }
@@ -309,15 +309,15 @@ namespace 配置软件.DataAcquisition
                 // Limits are stored per channel as a low/high pair starting at register 100, so
                 // channel n uses registers 100+2n (low) and 101+2n (high); unified mode writes all
                 // eight in a single block.
-                ushort[] array = new ushort[2 * 4];
+                ushort[] limits = new ushort[2 * 4];
                 for (int i = 0; i < 4; i++)
                 {
                     // i + i is 2*i: e.g. channel 2 puts its low limit at index 4 and its high
                     // limit at index 5.
-                    array[i + i] = (ushort)Lo;
-                    array[i + i + 1] = (ushort)Hi;
+                    limits[i + i] = (ushort)Lo;
+                    limits[i + i + 1] = (ushort)Hi;
                 }
-                if (!Modbus.WriteReg(DevAddr, 100, array))
+                if (!Modbus.WriteReg(DevAddr, 100, limits))
                 {
                     MsgBoxHelper.Error(_isChinese ? "统一设置工程值上下限失败！" : "Failed to set the upper and lower limits of project values uniformly!"); return;
                 }
@@ -328,10 +328,10 @@ namespace 配置软件.DataAcquisition
             }
             else
             {
-                ushort[] array = new ushort[2];
-                array[0] = (ushort)Lo;
-                array[1] = (ushort)Hi;
-                if (!Modbus.WriteReg(DevAddr, 100 + cboChannel.SelectedIndex * 2, array))
+                ushort[] limits = new ushort[2];
+                limits[0] = (ushort)Lo;
+                limits[1] = (ushort)Hi;
+                if (!Modbus.WriteReg(DevAddr, 100 + cboChannel.SelectedIndex * 2, limits))
                 {
                     MsgBoxHelper.Error(_isChinese ? "设置工程值上下限失败！" : "Failed to set the upper and lower limits of project values!"); return;
                 }
@@ -451,7 +451,6 @@ namespace 配置软件.DataAcquisition
                 dgvData.Rows[4 + i].Cells["HexValue"].Value = regBuf[8 + i].ToString("X4");
                 dgvData.Rows[8 + i].Cells["DecValue"].Value = ((short)regBuf[16 + i]).ToString();
                 dgvData.Rows[8 + i].Cells["HexValue"].Value = regBuf[16 + i].ToString("X4");
-                string text;
                 // A channel whose bit is clear in EnableVal shows "Disabled" instead of a scaled
                 // value, even though its registers are still displayed.
                 if ((this.EnableVal & (1 << i)) != 0)
@@ -464,20 +463,16 @@ namespace 配置软件.DataAcquisition
                             // Raw counts are treated as a 12-bit span of 0..4095. For 4~20mA, a
                             // count of 2047 gives 2047/4095*16+4 ≈ 12.000 mA; 4095 gives 20.000
                             // mA.
-                            text = ((double)regBuf[i] / 4095d * 16d + 4d).ToString("f3") + "mA";
-                            dgvEnable.Rows[i].Cells["ChannelValue"].Value = text;
+                            dgvEnable.Rows[i].Cells["ChannelValue"].Value = ((double)regBuf[i] / 4095d * 16d + 4d).ToString("f3") + "mA";
                             break;
                         case "0~10V":
-                            text = ((double)regBuf[i] / 4095d * 10d).ToString("f2") + "V";
-                            dgvEnable.Rows[i].Cells["ChannelValue"].Value = text;
+                            dgvEnable.Rows[i].Cells["ChannelValue"].Value = ((double)regBuf[i] / 4095d * 10d).ToString("f2") + "V";
                             break;
                         case "0~5V":
-                            text = ((double)regBuf[i] / 4095d * 5d).ToString("f2") + "V";
-                            dgvEnable.Rows[i].Cells["ChannelValue"].Value = text;
+                            dgvEnable.Rows[i].Cells["ChannelValue"].Value = ((double)regBuf[i] / 4095d * 5d).ToString("f2") + "V";
                             break;
                         case "0~20mA":
-                            text = ((double)regBuf[i] / 4095d * 20d).ToString("f3") + "mA";
-                            dgvEnable.Rows[i].Cells["ChannelValue"].Value = text;
+                            dgvEnable.Rows[i].Cells["ChannelValue"].Value = ((double)regBuf[i] / 4095d * 20d).ToString("f3") + "mA";
                             break;
                         default:
                             dgvEnable.Rows[i].Cells["ChannelValue"].Value = _isChinese ? "量程异常" : "Range anomaly";
