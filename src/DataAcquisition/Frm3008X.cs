@@ -71,7 +71,7 @@ namespace 配置软件.DataAcquisition
                 {
                     // Builds the enable mask with bit i for channel i. Example: channels 0 and 2
                     // enabled gives 0b101 = 5.
-                    val = (ushort)(val | ((ushort)(((int)1) << i)));
+                    val = (ushort)(val | (1 << i));
                 }
             }
             if (!this.Modbus.WriteReg(this.DevAddr, 220, val))
@@ -160,7 +160,7 @@ namespace 配置软件.DataAcquisition
                 // rejects the voltage codes, 'V' rejects the current codes, 'S' allows all four,
                 // and any other suffix refuses the change. Text must be set by the caller before
                 // this runs, and Last throws if Text is empty.
-                if (this.Text.Last<char>() == 'C')
+                if (this.Text.Last() == 'C')
                 {
                     if ((newRange == 0x48) || (newRange == 0x49))
                     {
@@ -168,7 +168,7 @@ namespace 配置软件.DataAcquisition
                         return;
                     }
                 }
-                else if (this.Text.Last<char>() == 'V')
+                else if (this.Text.Last() == 'V')
                 {
                     if ((newRange == 7) || (newRange == 0x4d))
                     {
@@ -176,7 +176,7 @@ namespace 配置软件.DataAcquisition
                         return;
                     }
                 }
-                else if (this.Text.Last<char>() != 'S')
+                else if (this.Text.Last() != 'S')
                 {
                     配置软件.BaseClass.MsgBoxHelper.Error(this._isChinese ? "不支持此模块的量程修改！" : "Range modification of this module is not supported!");
                     return;
@@ -305,9 +305,8 @@ namespace 配置软件.DataAcquisition
                     // The enable check uses EnableVal, the mask last read from or written to the
                     // device, not the current checkbox state, so unsaved checkbox edits do not
                     // affect the display.
-                    if ((this.EnableVal & (((byte)1) << i)) != 0)
+                    if ((this.EnableVal & (1 << i)) != 0)
                     {
-                        string str;
                         // Dispatches on the range text written into the ChannelType cell by
                         // RangeToString, so these case labels must stay identical to the strings
                         // returned there.
@@ -317,24 +316,20 @@ namespace 配置软件.DataAcquisition
                                 // Numeric values are treated as 0..4095 over the full span.
                                 // Example: 2047 / 4095 * 16 + 4 = 11.998 mA; 0 gives 4.000 mA and
                                 // 4095 gives 20.000 mA.
-                                str = ((((double)regBuf[i]) / 4095.0 * 16.0) + 4.0).ToString("f3") + "mA";
-                                this.dgvEnable.Rows[i].Cells["ChannelValue"].Value = str;
+                                this.dgvEnable.Rows[i].Cells["ChannelValue"].Value = ((((double)regBuf[i]) / 4095.0 * 16.0) + 4.0).ToString("f3") + "mA";
                                 break;
 
                             case "0~10V":
                                 // Example: 2047 / 4095 * 10 = 5.00 V.
-                                str = (((double)regBuf[i]) / 4095.0 * 10.0).ToString("f2") + "V";
-                                this.dgvEnable.Rows[i].Cells["ChannelValue"].Value = str;
+                                this.dgvEnable.Rows[i].Cells["ChannelValue"].Value = (((double)regBuf[i]) / 4095.0 * 10.0).ToString("f2") + "V";
                                 break;
 
                             case "0~5V":
-                                str = (((double)regBuf[i]) / 4095.0 * 5.0).ToString("f2") + "V";
-                                this.dgvEnable.Rows[i].Cells["ChannelValue"].Value = str;
+                                this.dgvEnable.Rows[i].Cells["ChannelValue"].Value = (((double)regBuf[i]) / 4095.0 * 5.0).ToString("f2") + "V";
                                 break;
 
                             case "0~20mA":
-                                str = (((double)regBuf[i]) / 4095.0 * 20.0).ToString("f3") + "mA";
-                                this.dgvEnable.Rows[i].Cells["ChannelValue"].Value = str;
+                                this.dgvEnable.Rows[i].Cells["ChannelValue"].Value = (((double)regBuf[i]) / 4095.0 * 20.0).ToString("f3") + "mA";
                                 break;
 
                             default:
@@ -416,7 +411,7 @@ namespace 配置软件.DataAcquisition
                         this.dgvEnable.Rows.Add();
                         this.dgvEnable.Rows[i].Cells[0].Value = i;
                         // The mask is tested against the low 8 bits only, one per channel.
-                        if ((this.EnableVal & (((byte)1) << i)) == 0)
+                        if ((this.EnableVal & (1 << i)) == 0)
                         {
                             this.dgvEnable.Rows[i].Cells["ChannelEnable"].Value = false;
                         }
