@@ -262,7 +262,7 @@ namespace 配置软件.DataAcquisition
             }
             txtType.Text = RangeToString(buffer[0]);
 
-            int flag = buffer[0];
+            int range = buffer[0];
             buffer = Modbus.ReadReg(DevAddr, 132 + cboChannel.SelectedIndex, 1);
             if (buffer == null)
             {
@@ -271,7 +271,7 @@ namespace 配置软件.DataAcquisition
             }
             // A code outside 160-163 shows the error but still goes on to read and show the
             // limits.
-            switch (flag)
+            switch (range)
             {
                 // The dead zone register holds counts on a 0-4095 scale across the full range.
                 // Example on the 0~20A range: 1024 counts gives 1024 / 4095 * 20 = 5.001 A.
