@@ -85,7 +85,7 @@ namespace 配置软件.DataAcquisition
         #endregion
 
         //加载窗口
-        private void Frm3004X_Load(object sender, EventArgs e)
+        private void Frm3001X_Load(object sender, EventArgs e)
         {
             if (!_isChinese)
             {
@@ -890,7 +890,7 @@ namespace 配置软件.DataAcquisition
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "Frm3001X";
             this.Text = "FrmAnalog";
-            this.Load += new System.EventHandler(this.Frm3004X_Load);
+            this.Load += new System.EventHandler(this.Frm3001X_Load);
             this.groupBox3.ResumeLayout(false);
             this.groupBox3.PerformLayout();
             this.tcAnalog.ResumeLayout(false);

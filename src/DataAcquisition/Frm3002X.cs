@@ -70,7 +70,7 @@ namespace 配置软件.DataAcquisition
             return -1;
         }
 
-        private void Frm3004X_Load(object sender, EventArgs e)
+        private void Frm3002X_Load(object sender, EventArgs e)
         {
             groupBox3.Text = _isChinese ? "设置：" : "Setting:";
             tp1.Text = _isChinese ? "通道使能配置" : "Configuring channel enablement";
@@ -888,7 +888,7 @@ namespace 配置软件.DataAcquisition
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "Frm3002X";
             this.Text = "FrmAnalog";
-            this.Load += new System.EventHandler(this.Frm3004X_Load);
+            this.Load += new System.EventHandler(this.Frm3002X_Load);
             this.groupBox3.ResumeLayout(false);
             this.groupBox3.PerformLayout();
             this.tcAnalog.ResumeLayout(false);

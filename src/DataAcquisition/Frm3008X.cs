@@ -369,7 +369,7 @@ namespace 配置软件.DataAcquisition
         /// The enable mask is read first and the ranges second. The grids are filled, and polling
         /// started, only if both reads succeed.
         /// </summary>
-        private void Frm3004X_Load(object sender, EventArgs e)
+        private void Frm3008X_Load(object sender, EventArgs e)
         {
             this.groupBox3.Text = this._isChinese ? "设置：" : "Setting:";
             this.tp1.Text = this._isChinese ? "通道使能配置" : "Configuring channel enablement";
@@ -721,7 +721,7 @@ namespace 配置软件.DataAcquisition
             base.FormBorderStyle = FormBorderStyle.None;
             base.Name = "Frm3008X";
             this.Text = "FrmAnalog";
-            base.Load += new EventHandler(this.Frm3004X_Load);
+            base.Load += new EventHandler(this.Frm3008X_Load);
             this.groupBox3.ResumeLayout(false);
             this.groupBox3.PerformLayout();
             this.tcAnalog.ResumeLayout(false);

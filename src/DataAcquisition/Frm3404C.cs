@@ -106,7 +106,7 @@ namespace 配置软件.DataAcquisition
             else return -1;
         }
 
-        private void Frm3004X_Load(object sender, EventArgs e)
+        private void Frm3404C_Load(object sender, EventArgs e)
         {
             //各种文字根据语言来设定
 
@@ -906,7 +906,7 @@ namespace 配置软件.DataAcquisition
             this.FormBorderStyle = FormBorderStyle.None;
             this.Name = "Frm3404C";
             this.Text = "FrmAnalog";
-            this.Load += new EventHandler(this.Frm3004X_Load);
+            this.Load += new EventHandler(this.Frm3404C_Load);
             this.groupBox3.ResumeLayout(false);
             this.groupBox3.PerformLayout();
             this.tcAnalog.ResumeLayout(false);

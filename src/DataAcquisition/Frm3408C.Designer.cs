@@ -407,7 +407,7 @@ namespace 配置软件.DataAcquisition
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "Frm3408C";
             this.Text = "FrmAnalog";
-            this.Load += new System.EventHandler(this.Frm3004X_Load);
+            this.Load += new System.EventHandler(this.Frm3408C_Load);
             this.groupBox3.ResumeLayout(false);
             this.groupBox3.PerformLayout();
             this.tcAnalog.ResumeLayout(false);

@@ -57,7 +57,7 @@ namespace 配置软件.DataAcquisition
             return -1;
         }
 
-        private void Frm3004X_Load(object sender, EventArgs e)
+        private void Frm3408C_Load(object sender, EventArgs e)
         {
             groupBox3.Text = _isChinese ? "设置：" : "Setting:";
             tp1.Text = _isChinese ? "通道使能配置" : "Configuring channel enablement";

@@ -428,7 +428,7 @@ namespace 配置软件.DataAcquisition
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "Frm4024";
             this.Text = "FrmAnalog";
-            this.Load += new System.EventHandler(this.Frm4055_Load);
+            this.Load += new System.EventHandler(this.Frm4024_Load);
             this.TD4055Tab.ResumeLayout(false);
             this.tabPage5.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).EndInit();

@@ -185,7 +185,7 @@ namespace 配置软件.DataAcquisition
         #endregion
 
         #region 页面加载初始化
-        private void Frm4055_Load(object sender, EventArgs e)
+        private void Frm4024_Load(object sender, EventArgs e)
         {
             //控件标题
             groupBox3.Text = this._isChinese ? "设置" : "Settings";

@@ -732,7 +732,7 @@ namespace 配置软件.DataAcquisition
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "Frm4069";
             this.Text = "FrmAnalog";
-            this.Load += new System.EventHandler(this.Frm4055_Load);
+            this.Load += new System.EventHandler(this.Frm4069_Load);
             this.TD4055Tab.ResumeLayout(false);
             this.tabPage4.ResumeLayout(false);
             this.tabPage4.PerformLayout();

@@ -47,7 +47,7 @@ namespace 配置软件.DataAcquisition
             return -1;
         }
 
-        private void Frm4055_Load(object sender, EventArgs e)
+        private void Frm4069_Load(object sender, EventArgs e)
         {
             //界面语言设定
             groupBox3.Text = _isChinese ? "设置" : "Settings";

@@ -1141,7 +1141,7 @@ namespace 配置软件.DataAcquisition
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "Frm4075";
             this.Text = "FrmAnalog";
-            this.Load += new System.EventHandler(this.Frm4027_Load);
+            this.Load += new System.EventHandler(this.Frm4075_Load);
             this.tcAnalog.ResumeLayout(false);
             this.tp1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvEnable)).EndInit();

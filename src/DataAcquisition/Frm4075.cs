@@ -85,7 +85,7 @@ namespace 配置软件.DataAcquisition
                 return index + CLIENT_TYPE_0_1V;
             }
         }
-        private void Frm4027_Load(object sender, EventArgs e)
+        private void Frm4075_Load(object sender, EventArgs e)
         {
             tabPage2.Text = _isChinese ? "模拟量设置：" : "Analog setting:";
             tabPage1.Text = _isChinese ? "超时值及报警输出设置：" : "Timeout value and alarm output Settings:";

@@ -802,7 +802,7 @@ namespace 配置软件.DataAcquisition
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "Frm7104C";
             this.Text = "FrmAnalog";
-            this.Load += new System.EventHandler(this.Frm3104C_Load);
+            this.Load += new System.EventHandler(this.Frm7104C_Load);
             this.TD4055Tab.ResumeLayout(false);
             this.tabPage5.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).EndInit();

@@ -166,7 +166,7 @@ namespace 配置软件.DataAcquisition
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void Frm3104C_Load(object sender, EventArgs e)
+        private void Frm7104C_Load(object sender, EventArgs e)
         {
 
             tabPage1.Text = _isChinese ? "通道设置" : "Channel setup";

@@ -333,7 +333,7 @@ namespace 配置软件.DataAcquisition
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "Frm74XX";
             this.Text = "FrmAnalog";
-            this.Load += new System.EventHandler(this.Frm3004X_Load);
+            this.Load += new System.EventHandler(this.Frm74XX_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).EndInit();
             this.plPower.ResumeLayout(false);
             this.plPower.PerformLayout();

@@ -22,7 +22,7 @@ namespace 配置软件.DataAcquisition
         public int DevAddr = 1;
         private int EnableVal = 0;
         private int ErrCnt = 0;
-        private void Frm3004X_Load(object sender, EventArgs e)
+        private void Frm74XX_Load(object sender, EventArgs e)
         {
             label101.Text = _isChinese ? "电流：" : "Current:";
             label201.Text = _isChinese ? "电压：" : "Voltage:";

@@ -91,7 +91,7 @@ namespace 配置软件.DataAcquisition
             }
         }
 
-        private void FrmMain_Load(object sender, EventArgs e)
+        private void FrmDataAcquisition_Load(object sender, EventArgs e)
         {
             this.Text = _isChinese ? "数据采集模块系列" : "Data acquisition modules";
             tpInfo.Text = _isChinese ? "信息" : "Information";

@@ -37,7 +37,7 @@ namespace 配置软件.SmartTransmitters
             set { this._isChinese = value; }
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void FrmSmartTransmitters_Load(object sender, EventArgs e)
         {
             this.Text = _isChinese ? "智能变送器系列" : "Smart transmitters";
             tc1.TabPages[0].Text = _isChinese ? "信息" : "Message";
