@@ -667,7 +667,7 @@ namespace 配置软件.PassiveTransmitter
             }
             // Word 0 is the input type index. Values 10..17 are the thermocouple entries B through
             // T in cboIn1Type. Only these types have a cold end to calibrate.
-            if (regBuf[0] < 10 || regBuf[0] > 17)
+            if (regBuf[0] < Transmitter.BtcType || regBuf[0] > Transmitter.TtcType)
             {
                 MsgBoxHelper.Error(_isChinese ? "分度号非热电偶，无法校准冷端！" : "Index number is not thermocouple, can not calibrate cold end!");
                 return;
