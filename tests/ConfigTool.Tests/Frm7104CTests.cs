@@ -14,11 +14,6 @@ namespace ConfigTool.Tests
             Ui.CloseAll();
         }
 
-        private static void Type(Form f, string box, string text)
-        {
-            Ui.Ctl<TextBox>(f, box).Text = text;
-        }
-
         [Fact]
         public void ShowsOutputsAndSettingsAndWritesEachSetting()
         {
@@ -31,7 +26,7 @@ namespace ConfigTool.Tests
             using (var dev = new Device(Regs))
             using (var f = new DataForm<Frm7104C>(dev, 4, "7104C", false))
             {
-                Type(f.Form, "txtChxDevAddr", "300");
+                Ui.Type(f.Form, "txtChxDevAddr", "300");
                 Assert.Equal("Error|The entered value is incorrect!", Ui.Box(() => Ui.Call(f.Form, "btnSetChannelReg_Click")));
                 Assert.Equal(new ushort[] { 0, 0 }, dev.Regs(4, 616, 2));
             }

@@ -80,6 +80,18 @@ namespace ConfigTool.Tests
             return Get<T>(form, name);
         }
 
+        /// <summary>Text of a form's TextBox field.</summary>
+        public static string Text(object form, string box)
+        {
+            return Ctl<TextBox>(form, box).Text;
+        }
+
+        /// <summary>Types into a form's TextBox field.</summary>
+        public static void Type(object form, string box, string text)
+        {
+            Ctl<TextBox>(form, box).Text = text;
+        }
+
         /// <summary>Text of a cell of a form's grid, null when empty.</summary>
         public static string Cell(Control form, string grid, int row, string column)
         {
