@@ -685,7 +685,8 @@ namespace 配置软件.DataAcquisition
             float[] f32buf = Modbus.ReadFloat(DevAddr, 8328, 1);
             if (f32buf == null)
             {
-                throw new Exception(_isChinese ? "读取冷端通道adc失败！" : "Description Failed to read the cold channel adc!");
+                MsgBoxHelper.Error(_isChinese ? "读取冷端通道adc失败！" : "Description Failed to read the cold channel adc!");
+                return;
             }
             // The entered temperature is turned into the resistance the Pt1000 should show at that
             // temperature. That resistance is the reference the device's cold-junction scale is

@@ -78,7 +78,7 @@ namespace ConfigTool.Tests
         }
 
         [Fact]
-        public void SetWithNoRangeSelectedOrBadLimitsShowsItsMessageAndWritesNothing()
+        public void SetWithNoRangeSelectedBadLimitsOrAFailedColdReadShowsItsMessageAndWritesNothing()
         {
             using (var dev = new Device(Spec))
             using (var f = new DataForm<Frm3300C>(dev, 2, "3304C", false))
@@ -88,6 +88,9 @@ namespace ConfigTool.Tests
                 Ui.Ctl<TextBox>(f.Form, "txtRangeHi").Text = "";
                 Assert.Equal("Error|Please enter the correct project value upper and lower limits!", Ui.Box(() => Ui.Call(f.Form, "btnSetRange_Click")));
                 Assert.Equal(new ushort[] { 14, 15, 0xFF38, 1200 }, new[] { dev.Reg(2, 200), dev.Reg(2, 201), dev.Reg(2, 100), dev.Reg(2, 101) });
+                Ui.Ctl<TextBox>(f.Form, "txtCorrectValue").Text = "25";
+                Ui.Set(f.Form, "DevAddr", 9);
+                Assert.Equal("Error|Description Failed to read the cold channel adc!", Ui.Box(() => Ui.Call(f.Form, "btnCold_Click")));
             }
         }
     }
