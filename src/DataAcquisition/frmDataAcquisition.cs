@@ -369,6 +369,7 @@ namespace 配置软件.DataAcquisition
             btnStopQuick.Enabled = true;
             btnStart.Enabled = false;
             timQuick.Enabled = true;
+            tvPort.Enabled = false;
         }
 
         private void btnStopQuick_Click(object sender, EventArgs e)
@@ -377,6 +378,7 @@ namespace 配置软件.DataAcquisition
             btnQuick.Enabled = true;
             btnStart.Enabled = true;
             btnStopQuick.Enabled = false;
+            tvPort.Enabled = true;
         }
 
         /// <summary>
@@ -394,6 +396,7 @@ namespace 配置软件.DataAcquisition
             btnQuick.Enabled = true;
             btnStopQuick.Enabled = false;
             btnStart.Enabled = true;
+            tvPort.Enabled = true;
         }
 
         private void btnStart_Click(object sender, EventArgs e)

@@ -64,7 +64,9 @@ namespace ConfigTool.Tests
                 TreeNode port = Port(dev);
                 Select(port);
                 Ui.Call(hub, "btnQuick_Click");
+                Assert.False(Tree.Enabled);
                 Ui.Until(() => port.Nodes.Count > 0);
+                Assert.True(Tree.Enabled);
                 Assert.Equal(new[] { "3001C(5#,9600,None)" }, Modules(port));
 
                 Ui.Ctl<NumericUpDown>(hub, "numStartAddr").Value = 5;
