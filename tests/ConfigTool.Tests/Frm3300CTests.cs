@@ -78,7 +78,7 @@ namespace ConfigTool.Tests
         }
 
         [Fact]
-        public void SetWithNoRangeSelectedBadLimitsOrAFailedColdReadShowsItsMessageAndWritesNothing()
+        public void SetWithNoRangeSelectedBadLimitsOrAFailedColdReadShowsItsMessageAndAFailedEnableWriteKeepsPolling()
         {
             using (var dev = new Device(Spec))
             using (var f = new DataForm<Frm3300C>(dev, 2, "3304C", false))
@@ -91,6 +91,8 @@ namespace ConfigTool.Tests
                 Ui.Ctl<TextBox>(f.Form, "txtCorrectValue").Text = "25";
                 Ui.Set(f.Form, "DevAddr", 9);
                 Assert.Equal("Error|Description Failed to read the cold channel adc!", Ui.Box(() => Ui.Call(f.Form, "btnCold_Click")));
+                Assert.Equal("Error|Failed to set channel enable!", Ui.Box(() => Ui.Call(f.Form, "btnSetEnable_Click")));
+                Assert.True(Ui.Get<Timer>(f.Form, "timRead").Enabled);
             }
         }
     }
